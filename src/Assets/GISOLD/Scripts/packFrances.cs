@@ -1,0 +1,147 @@
+using UnityEngine;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+
+public class packFrances : MonoBehaviour {
+	
+	public Sprite banderaCheck;
+	
+	public string fullPath;
+	public string url = "http://www.packs.example/lango/audiopacks/fr/";
+	public string url2 = " ";
+
+	public WWW wwwLoad;
+	public WWW www;
+	public bool fIniciarDescarga = false;
+	public bool fHayDescarga = false;
+	public bool yaSePresionoboton = false;
+	
+	public static bool fIniciarCarga = false;
+	public static bool fHayCarga = false;
+	public bool yaEnElServidor = false;
+	public static bool vozFrCargada = false;
+
+	public int cntI = 0;
+	public static int cntI2 = 0;
+
+	IEnumerator Start () {
+		
+		if(PlayerPrefs.GetInt("francesDescargado") == 1){
+			Vector3 posEnergy = GameObject.Find("energyFr").transform.position;
+			posEnergy.z = -100;
+			GameObject.Find("energyFr").transform.position = posEnergy;
+			Vector3 posPrecio = GameObject.Find("precioFr").transform.position;
+			posPrecio.z = -100;
+			GameObject.Find("precioFr").transform.position = posPrecio;
+			GameObject.Find("France").GetComponent<SpriteRenderer>().sprite = banderaCheck;
+			Vector3 posDown = GameObject.Find("downFr").transform.position;
+			posDown.z = -100;
+			GameObject.Find("downFr").transform.position = posDown;
+		} else {
+			WWW wwwTemp = new WWW("http://www.packs.example/lango/audiopacks/fr/fr-0.mp3");
+			yield return wwwTemp;
+			if (!string.IsNullOrEmpty(wwwTemp.error)){
+				Vector3 posEnergy = GameObject.Find("energyFr").transform.position;
+				posEnergy.z = -100;
+				GameObject.Find("energyFr").transform.position = posEnergy;
+				Vector3 posPrecio = GameObject.Find("precioFr").transform.position;
+				posPrecio.z = -100;
+				GameObject.Find("precioFr").transform.position = posPrecio;
+				GameObject.Find("France").GetComponent<SpriteRenderer>().color = new Color(0.7f,0.7f,0.7f,1);
+			} else {
+				yaEnElServidor = true;
+			}
+		}
+	}
+
+	void Update () {
+		if(fIniciarCarga == true && score.listasPalabrasCargadas == true){
+			url = "file://" + Application.persistentDataPath + "/fr-" + cntI2 + ".mp3";
+			wwwLoad = new WWW(url);
+			fIniciarCarga = false;
+			fHayCarga = true;
+		}
+
+		if(fHayCarga == true && wwwLoad.isDone){
+			fHayCarga = false;
+			if(cntI2 < score.palabrasTotales){
+				score.vocesFrances.push(wwwLoad.audioClip); // save loaded sound file
+				fIniciarCarga = true;
+				cntI2 ++;
+				Vector3 posVoices = GameObject.Find("loadingVoices").transform.position;
+				posVoices.x = 4.94f;
+				GameObject.Find("loadingVoices").transform.position = posVoices;
+			}else{
+				cntI2 = 0;
+				print("voz Fr cargada");
+				vozFrCargada = true;
+				Vector3 posVoices = GameObject.Find("loadingVoices").transform.position;
+				posVoices.x = 100;
+				GameObject.Find("loadingVoices").transform.position = posVoices;
+			}
+		}
+		
+		if(fIniciarDescarga == true){
+			url = "http://www.packs.example/lango/audiopacks/fr/" + "fr-" + cntI + ".mp3";			
+			www = new WWW(url);
+			fIniciarDescarga = false;
+			fHayDescarga = true;
+		}
+		
+		if(fHayDescarga == true && www.isDone){
+			fullPath = Application.persistentDataPath + "/fr-" + cntI + ".mp3";
+			File.WriteAllBytes(fullPath, www.bytes);
+			
+			fHayDescarga = false;
+			
+			if(cntI < score.palabrasTotales-1){
+				fIniciarDescarga = true;
+				cntI ++;
+			} else {
+				cntI = 0;
+				
+				PlayerPrefs.SetInt("francesDescargado", 1);
+				GameObject.Find("soundCorrecta").audio.Play();
+				PlayerPrefs.SetInt("energia", score.energia);
+				PlayerPrefs.Save();
+				
+				GameObject.Find("France").GetComponent<SpriteRenderer>().sprite = banderaCheck;
+				Vector3 posDown = GameObject.Find("downFr").transform.position;
+				posDown.z = -100;
+				GameObject.Find("downFr").transform.position = posDown;
+				GameObject.Find("downloadComplete").animation.Play();
+				print("lista la descarga Fr");
+			}
+		}
+		
+		if(cntI > 0) GameObject.Find("downFr").GetComponent<TextMesh>().text = "" + ((cntI*100)/score.palabrasTotales) + "%";
+	}
+	
+    void OnMouseDown (){
+		if(yaEnElServidor == true){
+	      if(PlayerPrefs.GetInt("francesDescargado") != 1 && score.energia >= 6000 && yaSePresionoboton == false){
+      		fIniciarDescarga = true;
+			yaSePresionoboton = true;
+			score.energia -= 6000;
+			
+			GameObject.Find("soundCorrecta").audio.Play();
+			Vector3 posDown = GameObject.Find("downFr").transform.position;
+			posDown.z = -0.5f;
+			GameObject.Find("downFr").transform.position = posDown;
+			Vector3 posEnergy = GameObject.Find("energyFr").transform.position;
+			posEnergy.z = -100;
+			GameObject.Find("energyFr").transform.position = posEnergy;
+			Vector3 posPrecio = GameObject.Find("precioFr").transform.position;
+			posPrecio.z = -100;
+			GameObject.Find("precioFr").transform.position = posPrecio;
+			
+		  } else {
+			GameObject.Find("soundIncorrecta").audio.Play();
+			print("frances ya se descargo");
+		  }
+		} else {
+			GameObject.Find("soundIncorrecta").audio.Play();
+		}
+	}
+}

@@ -1,0 +1,22 @@
+using UnityEngine;
+
+// Script para cambiar la bandera del panel izquierdo de Rankings
+public class en_panelIzq : MonoBehaviour {
+
+	public Sprite bandera;
+
+	public void OnMouseDown () {
+		iconRanking.idio1 = "en";
+		iconRanking.idiomaTemp = iconRanking.idio1 + iconRanking.idio2;
+		iconRanking.fGetScores = true;
+		iconRanking.fGetRankIdioma = true;
+
+		GameObject.Find("current_FlagA").GetComponent<SpriteRenderer>().sprite = bandera;
+		GameObject.Find("soundCorrecta").audio.Play();
+		GameObject.Find("panelIzq").animation["panelIzq"].speed = -1;
+		GameObject.Find("panelIzq").animation["panelIzq"].time = GameObject.Find("panelIzq").animation["panelIzq"].length;
+		GameObject.Find("panelIzq").animation.Play();
+
+		iconRanking.fPanelOpenIzq = false;
+	}
+}

@@ -1,0 +1,158 @@
+using UnityEngine;
+
+public class mensajeFinal : MonoBehaviour 
+
+{
+	static public bool guiOpenMensajeFinal = false;
+	
+	public Texture2D guiTextureMascota;
+	public Texture2D guiTextureMascota2;
+	
+	public GUISkin theSkin;
+	public GUIStyle style;
+	public GUIStyle style2;
+	public GUIStyle style3;
+	public GUIStyle botonStyle;
+	
+	static public string labelMensaje;
+	static public string labelMensaje2;
+	static public string labelScore;
+	static public string labelBestScore;
+	static public string botonRestart;
+	static public string botonMenu;
+	static public bool ultimaPalabra = false;
+
+
+
+
+	
+	public void OnGUI()
+	
+	{
+		botonStyle.fontSize = (int)(0.08f*Screen.height);
+		GUI.skin = theSkin;
+		style.fontSize = (int)(0.085f*Screen.width);
+		style3.fontSize = (int)(0.065f*Screen.width);
+		style2.fontSize = (int)(0.06f*Screen.width);
+		if(guiOpenMensajeFinal)
+		{
+			if(score.ex >= score.highScoreTemp)
+			{
+			GUI.Label(new Rect(Screen.width - Screen.width/2.6f, Screen.height - Screen.height/1.5f, Screen.width/2, Screen.height/2), guiTextureMascota2);	
+			GUI.Label(new Rect ((float)0.1f*Screen.width, (float)0.17f*Screen.height, (float)0.8f*Screen.width, (float)0.2f*Screen.height), labelMensaje2, style3);
+			}
+			else
+			{
+			GUI.Label(new Rect(Screen.width - Screen.width/2.6f, Screen.height - Screen.height/1.5f, Screen.width/2, Screen.height/2), guiTextureMascota);
+			GUI.Label(new Rect ((float)0, (float)0.17f*Screen.height, (float)Screen.width, (float)0.2f*Screen.height), labelMensaje, style);
+			}
+			GUI.Label(new Rect ((float)(Screen.width/2 - Screen.width/4), (float)0.4f*Screen.height, Screen.width/2, 300), labelScore + score.ex, style2);
+			GUI.Label(new Rect ((float)(Screen.width/2 - Screen.width/4), (float)0.51f*Screen.height, Screen.width/2, 300), labelBestScore + score.highScoreTemp, style2);
+			
+			if (GUI.Button (new Rect((float)0.52f*Screen.width, (float)0.7f*Screen.height, (float)0.2f*Screen.width, (float)0.09f*Screen.width), botonRestart, botonStyle)) {
+			guiOpenMensajeFinal=false;
+			score.guiOpenScore=true;
+			score.ex = 0;
+			score.timer = 10;
+			score.fNuevaPalabra = true;
+			score.fNuevaPartida = true;
+			score.fRestart =true;
+			score.playPocoTiempo = false;
+			score.botonOffset = 2000;
+			GameObject.Find ("explosion").transform.particleSystem.Play();
+			
+			GameObject.Find("soundFondo3").audio.Stop();
+			GameObject.Find("soundHs").audio.Stop();
+			GameObject.Find("soundFondo2").audio.Play();
+
+			
+
+            
+            GameObject.Find("fondo1").transform.position = new Vector2(0.0f, 2f);
+            
+						
+			GameObject.Find("fondo2").GetComponent<SpriteRenderer>().color = new Color(1f, 1f, 1f, 1f);
+			var wide = 100;
+			var tempPosition =  GameObject.Find("fondo2").transform.position;
+			tempPosition.x = wide;
+			 GameObject.Find("fondo2").transform.position = tempPosition;
+			
+			GameObject.Find("flecha").transform.position = new Vector2(0.0f, 4.5f);
+			GameObject.Find("langoMass").transform.position = new Vector2(0.0f, 0.0f);
+			var wide5 = -3.8f;
+			var tempPosition5 =  GameObject.Find("barDedos").transform.position;
+			tempPosition5.y = wide5;
+			 GameObject.Find("barDedos").transform.position = tempPosition5;
+			score.palabraTemp1 = string.Empty;
+			ultimaPalabra = true;
+			score.cntNW = 0;
+			score.cntDW = 0;	
+			GameObject.Find("NW_cnt").GetComponent<TextMesh>().text = score.cntNW.ToString();
+			GameObject.Find("DW_cnt").GetComponent<TextMesh>().text = score.cntDW.ToString();		
+				}
+
+
+			
+
+			if (GUI.Button (new Rect((float)0.28f*Screen.width, (float)0.7f*Screen.height, (float)0.2f*Screen.width, (float)0.09f*Screen.width), botonMenu, botonStyle)) {
+			guiOpenMensajeFinal=false;
+			score.ex = 0;
+			score.timer = 0;
+			score.palabraTemp1 = string.Empty;
+			score.playPocoTiempo = true;
+			score.botonOffset = 2000;
+			idiomaEstudiar.guiOpenIdiomaEstudiar = true;
+			score.fRestart = true;
+			ultimaPalabra = true;
+            GameObject.Find("idiomaEstudiar").transform.position = new Vector2(0, 0);
+            GameObject.Find("mascotaIdiomaEstudiar").transform.position = new Vector2(-6.34f, -3f);
+            GameObject.Find("soundBoton").audio.Play();
+             
+            GameObject.Find("fondo2").transform.position = new Vector2(0.0f, 2f);
+            var wide = 100;
+            var tempPosition =  GameObject.Find("fondo1").transform.position;
+			tempPosition.x = wide;
+			 GameObject.Find("fondo1").transform.position = tempPosition;
+						
+		
+			GameObject.Find("fondo2").GetComponent<SpriteRenderer>().color = new Color(1f, 1f, 1f, 1f);
+			GameObject.Find("flecha").animation.Stop();
+			var wide1 = 100;
+			var tempPosition1 =  GameObject.Find("flecha").transform.position;
+			tempPosition1.x = wide1;
+			 GameObject.Find("flecha").transform.position = tempPosition1;
+			
+			
+			GameObject.Find("soundFondo3").audio.Stop();
+			GameObject.Find("soundHs").audio.Stop();
+			GameObject.Find("soundFondo1").audio.Play();
+			
+			var wide2 = 1000;
+			var tempPosition2 =  GameObject.Find("NW_Span").transform.localPosition;
+			tempPosition2.y = wide2;
+			 GameObject.Find("NW_Span").transform.localPosition = tempPosition2;
+			
+			var wide3 = 1000;
+			var tempPosition3 =  GameObject.Find("DW_Span").transform.localPosition;
+			tempPosition3.y = wide3;
+			 GameObject.Find("DW_Span").transform.localPosition = tempPosition3;
+			 
+			 score.cntNW = 0;
+			score.cntDW = 0;	
+			GameObject.Find("NW_cnt").GetComponent<TextMesh>().text = score.cntNW.ToString();
+			GameObject.Find("DW_cnt").GetComponent<TextMesh>().text = score.cntDW.ToString();
+				}	
+
+				
+
+		}
+	}
+	
+	public void Main()
+	
+	{
+		
+	}
+
+
+}

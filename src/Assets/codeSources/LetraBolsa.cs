@@ -1,0 +1,6 @@
+[System.Serializable]
+public class LetraBolsa {
+	public int index;
+	public bool nueva;
+	public int cnt;
+}

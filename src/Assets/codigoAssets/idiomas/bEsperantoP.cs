@@ -1,0 +1,58 @@
+using UnityEngine;
+
+[System.Serializable]
+public class bEsperantoP : MonoBehaviour
+{
+		public Sprite bandera;
+
+		public virtual void OnMouseDown ()
+		{
+				GameObject.Find ("soundEsperanto").audio.Play (); 
+				idiomaEstudiar.practicarEspanol = false;
+				idiomaEstudiar.practicarEnglish = false;
+				idiomaEstudiar.practicarEsperanto = true;
+				idiomaEstudiar.practicarFrances = false;
+				idiomaEstudiar.practicarPortugues = false;
+				idiomaEstudiar.practicarHolandes = false;
+				idiomaEstudiar.practicarNoruego = false;
+				idiomaEstudiar.practicarItaliano = false;
+				idiomaEstudiar.practicarJapones = false;
+				idiomaEstudiar.practicarAleman = false;
+				idiomaEstudiar.banderaPracticar = true;
+
+				transform.localScale = new Vector2 (3.0f, 3.0f);
+
+				GameObject.Find ("EsperantoP2").GetComponent<SpriteRenderer> ().color = new Color (1.0f, 1.0f, 1.0f, 1.0f);
+				GameObject.Find ("NoruegaP2").transform.localScale = new Vector2 (2.0f, 2.0f);
+				GameObject.Find ("NoruegaP2").GetComponent<SpriteRenderer> ().color = new Color (0.7f, 0.7f, 0.7f, 1.0f);
+				GameObject.Find ("SpainP2").transform.localScale = new Vector2 (2.0f, 2.0f);
+				GameObject.Find ("SpainP2").GetComponent<SpriteRenderer> ().color = new Color (0.7f, 0.7f, 0.7f, 1.0f);
+				GameObject.Find ("FranceP2").transform.localScale = new Vector2 (2.0f, 2.0f);
+				GameObject.Find ("FranceP2").GetComponent<SpriteRenderer> ().color = new Color (0.7f, 0.7f, 0.7f, 1.0f);
+				GameObject.Find ("GermanyP2").transform.localScale = new Vector2 (2.0f, 2.0f);
+				GameObject.Find ("GermanyP2").GetComponent<SpriteRenderer> ().color = new Color (0.7f, 0.7f, 0.7f, 1.0f);
+				GameObject.Find ("ItalyP2").transform.localScale = new Vector2 (2.0f, 2.0f);
+				GameObject.Find ("ItalyP2").GetComponent<SpriteRenderer> ().color = new Color (0.7f, 0.7f, 0.7f, 1.0f);
+				GameObject.Find ("JapanP2").transform.localScale = new Vector2 (2.0f, 2.0f);
+				GameObject.Find ("JapanP2").GetComponent<SpriteRenderer> ().color = new Color (0.7f, 0.7f, 0.7f, 1.0f);
+				GameObject.Find ("PortugalP2").transform.localScale = new Vector2 (2.0f, 2.0f);
+				GameObject.Find ("PortugalP2").GetComponent<SpriteRenderer> ().color = new Color (0.7f, 0.7f, 0.7f, 1.0f);
+				GameObject.Find ("HolandaP2").transform.localScale = new Vector2 (2.0f, 2.0f);
+				GameObject.Find ("HolandaP2").GetComponent<SpriteRenderer> ().color = new Color (0.7f, 0.7f, 0.7f, 1.0f);
+				GameObject.Find ("UkP2").transform.localScale = new Vector2 (2.0f, 2.0f);
+				GameObject.Find ("UkP2").GetComponent<SpriteRenderer> ().color = new Color (0.7f, 0.7f, 0.7f, 1.0f);
+
+				GameObject.Find ("HolandaP2").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
+				GameObject.Find ("UkP2").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
+				GameObject.Find ("EsperantoP2").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 5;
+				GameObject.Find ("GermanyP2").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
+				GameObject.Find ("ItalyP2").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
+				GameObject.Find ("JapanP2").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
+				GameObject.Find ("PortugalP2").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
+				GameObject.Find ("FranceP2").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
+				GameObject.Find ("SpainP2").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
+				GameObject.Find ("NoruegaP2").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
+		
+				GameObject.Find ("B2").GetComponent<SpriteRenderer> ().sprite = bandera;
+    }
+}

@@ -1,0 +1,64 @@
+using UnityEngine;
+
+[System.Serializable]
+public class banderaNoruego : MonoBehaviour {
+
+	public void OnMouseDown(){ 
+		
+		
+		GameObject.Find("soundFondo1").audio.Stop();
+		GameObject.Find("soundLogo").audio.Play();
+		
+		inicio.playFondoPrimeraVez = true ;
+		
+		int xInicioBandera = 100;
+		Vector3 tempInicio = GameObject.Find("idiomaInicial").transform.position;
+		tempInicio.x = xInicioBandera;
+		GameObject.Find("idiomaInicial").transform.position = tempInicio;
+		
+	
+		score.nativoEspanol = false;
+		score.nativoEnglish = false;
+		score.nativoAleman = false;
+		score.nativoJapones = false;
+		score.nativoPortugues = false;
+		score.nativoFrances = false;
+		score.nativoHolandes = false;
+		score.nativoNoruego = true;
+		score.nativoItaliano = false;
+		
+		inicio.guiOpenInicio = true;
+		
+		inicio.botonContinue = "Fortsett";
+		inicio.botonBack = "tilbake";
+		
+		inicio.textoPresentacion = "Velkommen til Lango, den morsomste måten å forbedre ordforråd på alle språk.";
+		
+		ayuda.botonStart = "Start";
+		
+		ayuda.labelAyuda = "Oversett så mange ord som du kan ved å sette bokstavene på riktig rekkefølge.";
+		
+		idiomaEstudiar.labelPregunta1 = "¿Hva vokabular føler du deg komfortabel med?";
+		idiomaEstudiar.labelPregunta2 = "¿Hvilket ordforråd ønsker du å forbedre?";
+		
+		mensajeFinal.labelMensaje = "Time Over";
+		mensajeFinal.labelMensaje2 = "New High Score!";
+		mensajeFinal.labelScore =  "Score: ";
+		mensajeFinal.labelBestScore = "Best Score: ";
+		mensajeFinal.botonRestart = "Igjen!";
+		mensajeFinal.botonMenu = "Meny";
+		
+		
+		GameObject.Find("fondo1").transform.position	= new Vector2(0,2);
+		int xfondo2 = 100;
+		Vector3 tempo = GameObject.Find("fondo2").transform.position;
+		tempo.x = xfondo2;
+		GameObject.Find("fondo2").transform.position = tempo;
+		
+		GameObject.Find("lensFlare").animation.Play("flare");
+		
+		
+		
+	} 
+
+}
