@@ -1000,6 +1000,7 @@ if (timer<5.5f
 				print("lista Es built");
 			}
 		}else{
+			PlayerPrefs.SetString("listaEs",wwwEs.text);
 			llenarLista(palabrasEspanol,JSON.Parse(wwwEs.text));
 			print("lista Es server");
 		}
@@ -1016,6 +1017,7 @@ if (timer<5.5f
 				print("lista It built");
 			}
 		}else{
+			PlayerPrefs.SetString("listaIt",wwwIt.text);
 			llenarLista(palabrasItaliano,JSON.Parse(wwwIt.text));
 			print("lista It server");
 		}
@@ -1032,6 +1034,7 @@ if (timer<5.5f
 				print("lista Fr built");
 			}
 		}else{
+			PlayerPrefs.SetString("listaFr",wwwFr.text);
 			llenarLista(palabrasFrances,JSON.Parse(wwwFr.text));
 			print("lista Fr server");
 		}
@@ -1048,6 +1051,7 @@ if (timer<5.5f
 				print("lista Al built");
 			}
 		}else{
+			PlayerPrefs.SetString("listaAl",wwwAl.text);
 			llenarLista(palabrasAleman,JSON.Parse(wwwAl.text));
 			print("lista Al server");
 		}
@@ -1064,6 +1068,7 @@ if (timer<5.5f
 				print("lista No built");
 			}
 		}else{
+			PlayerPrefs.SetString("listaNo",wwwNo.text);
 			llenarLista(palabrasNoruego,JSON.Parse(wwwNo.text));
 			print("lista No server");
 		}
@@ -1080,6 +1085,7 @@ if (timer<5.5f
 				print("lista Ja built");
 			}
 		}else{
+			PlayerPrefs.SetString("listaJa",wwwJa.text);
 			llenarLista(palabrasJapones,JSON.Parse(wwwJa.text));
 			print("lista Ja server");
 		}
@@ -1096,6 +1102,7 @@ if (timer<5.5f
 				print("lista Ho built");
 			}
 		}else{
+			PlayerPrefs.SetString("listaHo",wwwHo.text);
 			llenarLista(palabrasHolandes,JSON.Parse(wwwHo.text));
 			print("lista Ho server");
 		}
@@ -1112,6 +1119,7 @@ if (timer<5.5f
 				print("lista Po built");
 			}
 		}else{
+			PlayerPrefs.SetString("listaPo",wwwPo.text);
 			llenarLista(palabrasPortugues,JSON.Parse(wwwPo.text));
 			print("lista Po server");
 		}
@@ -1128,6 +1136,7 @@ if (timer<5.5f
 				print("lista Ep built");
 			}
 		}else{
+			PlayerPrefs.SetString("listaEp",wwwEp.text);
 			llenarLista(palabrasEsperanto,JSON.Parse(wwwEp.text));
 			print("lista Ep server");
 		}

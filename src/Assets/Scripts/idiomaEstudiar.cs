@@ -118,6 +118,15 @@ public class idiomaEstudiar : MonoBehaviour
 			
 			if(!score.listasPalabrasCargadas)
 			GameObject.Find("loadingWords").transform.position = new Vector2(0.42f, -2.68f);
+			
+			if(practicarAleman && PlayerPrefs.GetInt("alemanDescargado") == 1 && !packAleman.vozAlCargada) packAleman.fIniciarCarga = true;
+			if(practicarEsperanto && PlayerPrefs.GetInt("esperantoDescargado") == 1 && !packEsperanto.vozEpCargada) packEsperanto.fIniciarCarga = true;
+			if(practicarFrances && PlayerPrefs.GetInt("francesDescargado") == 1 && !packFrances.vozFrCargada) packFrances.fIniciarCarga = true;
+			if(practicarHolandes && PlayerPrefs.GetInt("holandesDescargado") == 1 && !packHolandes.vozHoCargada) packHolandes.fIniciarCarga = true;
+			if(practicarItaliano && PlayerPrefs.GetInt("italianoDescargado") == 1 && !packItaliano.vozItCargada) packItaliano.fIniciarCarga = true;
+			if(practicarJapones && PlayerPrefs.GetInt("japonesDescargado") == 1 && !packJapones.vozJaCargada) packJapones.fIniciarCarga = true;
+			if(practicarNoruego && PlayerPrefs.GetInt("noruegoDescargado") == 1 && !packNoruego.vozNoCargada) packNoruego.fIniciarCarga = true;
+			if(practicarPortugues && PlayerPrefs.GetInt("portuguesDescargado") == 1 && !packPortugues.vozPoCargada) packPortugues.fIniciarCarga = true;
 				
 			}
 		}
