@@ -36,7 +36,7 @@ static class Program
 
 	static readonly Dictionary<string, GameObject> prefabs = new Dictionary<string, GameObject>();
 
-	static object Placeholder(FieldInfo f)
+	static object Placeholder(FieldInfo f, string objeto)
 	{
 		if (f.FieldType == typeof(GUIStyle)) return new GUIStyle { name = f.Name };
 		if (f.FieldType == typeof(GameObject) && f.Name.StartsWith("letraToSpawn"))
@@ -52,7 +52,7 @@ static class Program
 		if (typeof(UnityEngine.Object).IsAssignableFrom(f.FieldType) && !typeof(Component).IsAssignableFrom(f.FieldType) && f.FieldType != typeof(GameObject))
 		{
 			UnityEngine.Object o = (UnityEngine.Object)Activator.CreateInstance(f.FieldType);
-			o.name = f.Name;
+			o.name = objeto + "." + f.Name;
 			return o;
 		}
 		return null;
@@ -64,7 +64,7 @@ static class Program
 		{
 			Component c = GameObject.Find(Objeto(t)).GetComponent(t);
 			foreach (FieldInfo f in t.GetFields(BindingFlags.Public | BindingFlags.Instance))
-				if (f.GetValue(c) == null) f.SetValue(c, Placeholder(f));
+				if (f.GetValue(c) == null) f.SetValue(c, Placeholder(f, c.gameObject.name));
 		}
 		foreach (string oculto in new[] { "loadingVoices", "paginaInfo", "paginaMarket", "paginaRanking" })
 			GameObject.Find(oculto).transform.position = new Vector3(100, 0, 0);
