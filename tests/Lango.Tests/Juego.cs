@@ -66,12 +66,13 @@ namespace Lango.Tests
 			return "zyxwvutsrq"[Array.IndexOf(Idiomas, idioma)] + "" + (char)('a' + i / 26) + (char)('a' + i % 26);
 		}
 
-		public Servidor(string packs = "ja")
+		// With cadaCuantas above 1, only every so many English words can be spelled with the tiles.
+		public Servidor(string packs = "ja", int cadaCuantas = 1)
 		{
 			Directory.CreateDirectory(Path.Combine(Datos, "lists"));
 			foreach (string idioma in Idiomas)
-				File.WriteAllText(Path.Combine(Datos, "lists", idioma + ".json"),
-					JsonSerializer.Serialize(Enumerable.Range(0, 300).Select(i => Palabra(idioma, i))));
+				File.WriteAllText(Path.Combine(Datos, "lists", idioma + ".json"), JsonSerializer.Serialize(Enumerable.Range(0, 300)
+					.Select(i => Palabra(idioma, i) + (idioma == "en" && i % cadaCuantas != 0 ? "1" : ""))));
 			foreach (string pack in packs.Split(',', StringSplitOptions.RemoveEmptyEntries))
 			{
 				Directory.CreateDirectory(Path.Combine(Datos, "audiopacks", pack));

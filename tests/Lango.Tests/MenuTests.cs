@@ -37,6 +37,8 @@ namespace Lango.Tests
 			j.Hacer("click SpainP1", "click SpainP2");
 			Assert.Contains("sound soundIncorrecta", j.Hacer("press Continue"));
 
+			Assert.Contains("scale (3, 3, 0)", j.Hacer("click UkP1", "show UkP1"));
+			Assert.Contains("scale (2, 2, 0)", j.Hacer("click SpainP1", "show UkP1"));
 			Assert.Contains("sound soundIngles", j.Hacer("click UkP2"));
 			Assert.Contains("scale (3, 3, 0) sprite - color (1, 1, 1, 1)", j.Hacer("show SpainP1"));
 			Assert.Contains("sprite SpainP1.bandera", j.Hacer("show B1"));

@@ -40,6 +40,21 @@ namespace Lango.Tests
 		}
 
 		[Fact]
+		public void A_word_with_a_character_that_has_no_tile_is_passed_over_for_the_next_one()
+		{
+			using Servidor servidor = new Servidor("", 10);
+			using Juego j = new Juego(servidor);
+			j.Ronda();
+			for (int turno = 1; turno <= 3; turno++)
+			{
+				string palabra = Juego.Texto(j.Hacer("show"), "palabraTraducir");
+				Assert.Equal(0, ((palabra[1] - 'a') * 26 + palabra[2] - 'a') % 10);
+				Assert.Contains("sound soundCompleta", j.JugarPalabra());
+				j.Hacer("wait 100");
+			}
+		}
+
+		[Fact]
 		public void The_bag_shows_new_words_first_masters_a_word_after_three_then_deals_bonus_words_and_the_Lango_bonus()
 		{
 			using Servidor servidor = new Servidor("");
