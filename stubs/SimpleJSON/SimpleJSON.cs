@@ -25,8 +25,6 @@ namespace SimpleJSON
 		{
 			return elemento.ValueKind == JsonValueKind.String ? elemento.GetString() : elemento.GetRawText();
 		}
-
-		public static implicit operator string(JSONNode nodo) { return nodo == null ? null : nodo.ToString(); }
 	}
 
 	public static class JSON

@@ -85,7 +85,6 @@ namespace UnityEngine
 
 		internal virtual Component Copiar() { return (Component)MemberwiseClone(); }
 
-		public Component GetComponent(Type tipo) { return gameObject.GetComponent(tipo); }
 		public T GetComponent<T>() where T : Component { return gameObject.GetComponent<T>(); }
 		public Transform transform { get { return gameObject.transform; } }
 		public AudioSource audio { get { return gameObject.audio; } }
@@ -166,16 +165,14 @@ namespace UnityEngine
 	{
 		public float volume = 1;
 		public AudioClip clip;
-		public bool isPlaying;
 
 		public void Play()
 		{
-			isPlaying = true;
 			if (volume > 0) Console.WriteLine("sound " + gameObject.name + (clip != null ? " " + clip.name : ""));
 		}
 
-		public void Stop() { isPlaying = false; }
-		public void Pause() { isPlaying = false; }
+		public void Stop() { }
+		public void Pause() { }
 	}
 
 	public class AnimationState
@@ -330,7 +327,6 @@ namespace UnityEngine
 	{
 		public static GUISkin skin;
 
-		public static void Label(Rect r, string texto) { Label(r, texto, null); }
 		public static void Label(Rect r, string texto, GUIStyle estilo) { if (r.enPantalla) Engine.dibujado.Add("label: " + texto); }
 		public static void Label(Rect r, Texture2D imagen) { if (r.enPantalla) Engine.dibujado.Add("image: " + imagen); }
 		public static void Box(Rect r, string texto) { }
