@@ -97,7 +97,7 @@ namespace Lango.Tests
 	}
 
 	// A fresh game: the example program in a child process, with its own data folder, driven by typed commands.
-	// Without a server, its requests go to a closed port on this machine and fail at once.
+	// Without a server, its requests go to a closed port on this machine (9, where no server of a test listens) and fail at once.
 	sealed class Juego : IDisposable
 	{
 		public readonly string Datos;
@@ -109,7 +109,7 @@ namespace Lango.Tests
 		{
 			Datos = datos ?? Rutas.Carpeta();
 			if (prefs != null) File.WriteAllText(Path.Combine(Datos, "PlayerPrefs.json"), prefs);
-			string proxy = "http://127.0.0.1:" + (servidor == null ? Rutas.PuertoLibre() : servidor.Puerto);
+			string proxy = "http://127.0.0.1:" + (servidor == null ? 9 : servidor.Puerto);
 			proceso = Rutas.Lanzar(Rutas.Juego, "", new Dictionary<string, string> { { "LANGO_DATA", Datos }, { "http_proxy", proxy }, { "HTTP_PROXY", proxy } });
 			new Thread(() =>
 			{
