@@ -103,7 +103,6 @@ namespace Lango.Tests
 		public readonly string Datos;
 		readonly Process proceso;
 		readonly BlockingCollection<string> lineas = new BlockingCollection<string>();
-		public readonly StringBuilder Todo = new StringBuilder();
 
 		public Juego(Servidor servidor = null, string datos = null, string prefs = null)
 		{
@@ -128,7 +127,6 @@ namespace Lango.Tests
 			string l;
 			while (lineas.TryTake(out l, TimeSpan.FromSeconds(60)) && l != "> wait 0") salida.AppendLine(l);
 			if (l != "> wait 0") throw new Exception("the game stopped answering:\n" + salida + proceso.StandardError.ReadToEnd());
-			Todo.Append(salida);
 			return salida.ToString();
 		}
 
