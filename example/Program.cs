@@ -111,7 +111,7 @@ static class Program
 	{
 		string linea = o.name + " at " + o.transform.position + " scale " + o.transform.localScale;
 		foreach (SpriteRenderer s in o.GetComponents<SpriteRenderer>())
-			linea += " sprite " + (s.sprite == null ? "-" : s.sprite.name) + " color " + s.color;
+			linea += " sprite " + (s.sprite == null ? "-" : s.sprite.name) + " color " + s.color + " order " + s.sortingOrder;
 		foreach (TextMesh t in o.GetComponents<TextMesh>()) linea += " text " + t.text;
 		Console.WriteLine(linea);
 	}

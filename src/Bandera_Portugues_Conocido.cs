@@ -52,6 +52,7 @@ public class bPortuguesC : MonoBehaviour {
 		((SpriteRenderer)GameObject.Find("FranceP1").GetComponent(typeof(SpriteRenderer))).renderer.sortingOrder = 0;
 		((SpriteRenderer)GameObject.Find("SpainP1").GetComponent(typeof(SpriteRenderer))).renderer.sortingOrder = 0;
 		((SpriteRenderer)GameObject.Find("NoruegaP1").GetComponent(typeof(SpriteRenderer))).renderer.sortingOrder = 0;
+		((SpriteRenderer)GameObject.Find("EsperantoP1").GetComponent(typeof(SpriteRenderer))).renderer.sortingOrder = 0;
 		
 		((SpriteRenderer)GameObject.Find("B1").GetComponent(typeof(SpriteRenderer))).sprite = bandera;
 		

@@ -101,6 +101,13 @@ public class packHolandes : MonoBehaviour
 			fHayDescarga = true;
 		}
 		
+		if(fHayDescarga == true && www.isDone && !string.IsNullOrEmpty(www.error))
+		{
+			fHayDescarga = false;
+			yaSePresionoboton = false;
+			score.energia += 4000;
+			GameObject.Find("soundIncorrecta").audio.Play();
+		}
 		if(fHayDescarga == true && www.isDone)
 		{	
 			fullPath = Application.persistentDataPath + "/nl-" + cntI + ".mp3";

@@ -104,6 +104,13 @@ public class packItaliano : MonoBehaviour
 			fHayDescarga = true;
 		}
 		
+		if(fHayDescarga == true && www.isDone && !string.IsNullOrEmpty(www.error))
+		{
+			fHayDescarga = false;
+			yaSePresionoboton = false;
+			score.energia += 7000;
+			GameObject.Find("soundIncorrecta").audio.Play();
+		}
 		if(fHayDescarga == true && www.isDone)
 		{	
 			fullPath = Application.persistentDataPath + "/it-" + cntI + ".mp3";

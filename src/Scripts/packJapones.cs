@@ -101,6 +101,13 @@ public class packJapones : MonoBehaviour
 			fHayDescarga = true;
 		}
 		
+		if(fHayDescarga == true && www.isDone && !string.IsNullOrEmpty(www.error))
+		{
+			fHayDescarga = false;
+			yaSePresionoboton = false;
+			score.energia += 9000;
+			GameObject.Find("soundIncorrecta").audio.Play();
+		}
 		if(fHayDescarga == true && www.isDone)
 		{	
 			fullPath = Application.persistentDataPath + "/ja-" + cntI + ".mp3";

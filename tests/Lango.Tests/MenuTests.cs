@@ -45,6 +45,8 @@ namespace Lango.Tests
 			Assert.Contains("color (0.7, 0.7, 0.7, 1)", j.Hacer("show GermanyP1"));
 			Assert.Contains("scale (2, 2, 0)", j.Hacer("show SpainP2"));
 			Assert.Contains("sprite UkP2.bandera", j.Hacer("show B2"));
+			Assert.Contains("order 0", j.Hacer("click EsperantoP2", "click SpainP2", "show EsperantoP2"));
+			Assert.Contains("order 5", j.Hacer("click UkP2", "show UkP2"));
 
 			string s = j.Hacer("press Continue", "show");
 			Assert.Contains("label: Translate as many words as you can by putting the letters on the right order.", s);

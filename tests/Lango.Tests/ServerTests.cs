@@ -63,15 +63,22 @@ namespace Lango.Tests
 		}
 
 		[Fact]
-		public void Voice_packs_are_bought_with_energy_downloaded_kept_and_refused_twice()
+		public void Voice_packs_are_bought_with_energy_downloaded_kept_and_refused_twice_and_a_failed_download_gives_the_energy_back()
 		{
 			using Servidor servidor = new Servidor("ja,it");
+			File.Delete(Path.Combine(servidor.Datos, "audiopacks/it/it-3.mp3"));
 			using Juego j = new Juego(servidor, prefs: "{\"energia\":\"10000\"}");
 			j.Hacer("click banderaUK", "press Continue", "click iconMarket", "wait 10");
 			Assert.Contains("sound soundIncorrecta", j.Hacer("click Germany"));
 			Assert.Contains("color (0.7, 0.7, 0.7, 1)", j.Hacer("show Germany"));
 
-			string s = j.Hacer("click Japan", "show");
+			Assert.Contains("label: 3000", j.Hacer("click Italy", "show"));
+			string s = j.Hacer("wait 20", "show");
+			Assert.Contains("sound soundIncorrecta", s);
+			Assert.Contains("label: 10000", s);
+			Assert.False(File.Exists(Path.Combine(j.Datos, "it-3.mp3")));
+
+			s = j.Hacer("click Japan", "show");
 			Assert.Contains("sound soundCorrecta", s);
 			Assert.Contains("label: 1000", s);
 			Assert.Contains("text downJa: 50%", j.Hacer("wait 300", "show"));
@@ -84,6 +91,7 @@ namespace Lango.Tests
 			Assert.Contains("sound soundIncorrecta", j.Hacer("click Italy"));
 			var prefs = j.Terminar();
 			Assert.Equal("1", prefs["japonesDescargado"]);
+			Assert.False(prefs.ContainsKey("italianoDescargado"));
 			Assert.Equal("1000", prefs["energia"]);
 		}
 

@@ -72,6 +72,7 @@ public class bAlemanP : MonoBehaviour
         ((SpriteRenderer) GameObject.Find("FranceP2").GetComponent(typeof(SpriteRenderer))).renderer.sortingOrder = 0;
         ((SpriteRenderer) GameObject.Find("SpainP2").GetComponent(typeof(SpriteRenderer))).renderer.sortingOrder = 0;
         ((SpriteRenderer) GameObject.Find("NoruegaP2").GetComponent(typeof(SpriteRenderer))).renderer.sortingOrder = 0;
+        ((SpriteRenderer) GameObject.Find("EsperantoP2").GetComponent(typeof(SpriteRenderer))).renderer.sortingOrder = 0;
 
         ((SpriteRenderer) GameObject.Find("B2").GetComponent(typeof(SpriteRenderer))).sprite = bandera;
     }

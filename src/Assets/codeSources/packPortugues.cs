@@ -85,6 +85,12 @@ public void Update () {
 		fIniciarDescarga = false;
 		fHayDescarga = true;
 	}
+	if(fHayDescarga == true && www.isDone == true && !string.IsNullOrEmpty(www.error)){
+		fHayDescarga = false;
+		yaSePresionoboton = false;
+		score.energia += 5000;
+		GameObject.Find("soundIncorrecta").audio.Play();
+	}
 	if(fHayDescarga == true && www.isDone == true){
 		fullPath = Application.persistentDataPath+"/"+"pt-"+cntI+".mp3";
 		System.IO.File.WriteAllBytes(fullPath, www.bytes);

@@ -88,6 +88,12 @@ public class packAleman : MonoBehaviour {
 			fHayDescarga = true;
 		}
 		
+		if(fHayDescarga == true && www.isDone && !string.IsNullOrEmpty(www.error)){
+			fHayDescarga = false;
+			yaSePresionoboton = false;
+			score.energia += 8000;
+			GameObject.Find("soundIncorrecta").audio.Play();
+		}
 		if(fHayDescarga == true && www.isDone){
 			fullPath = Application.persistentDataPath + "/de-" + cntI + ".mp3";
 			File.WriteAllBytes(fullPath, www.bytes);

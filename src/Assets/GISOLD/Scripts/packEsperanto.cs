@@ -89,6 +89,12 @@ public class packEsperanto : MonoBehaviour {
 			fHayDescarga = true;
 		}
 		
+		if(fHayDescarga == true && www.isDone && !string.IsNullOrEmpty(www.error)){
+			fHayDescarga = false;
+			yaSePresionoboton = false;
+			score.energia += 10000;
+			GameObject.Find("soundIncorrecta").audio.Play();
+		}
 		if(fHayDescarga == true && www.isDone){
 			fullPath = Application.persistentDataPath + "/ep-" + cntI + ".mp3";
 			File.WriteAllBytes(fullPath, www.bytes);
