@@ -14,7 +14,7 @@ public class al_panelIzq : MonoBehaviour
         iconRanking.fGetScores = true;
         iconRanking.fGetRankIdioma = true;
 
-        ((SpriteRenderer) GameObject.Find("current_FlagA").GetComponent(typeof(SpriteRenderer))).sprite = bandera;
+        GameObject.Find("current_FlagA").GetComponent<SpriteRenderer>().sprite = bandera;
         GameObject.Find("soundCorrecta").audio.Play();
 
         GameObject.Find("panelIzq").animation["panelIzq"].speed = -1;
@@ -25,11 +25,11 @@ public class al_panelIzq : MonoBehaviour
 
         iconRanking.fPanelOpenIzq = false;
 
-        ((TextMesh) GameObject.Find("HS_text").GetComponent(typeof(TextMesh))).text =
+        GameObject.Find("HS_text").GetComponent<TextMesh>().text =
             PlayerPrefs.GetInt("hs_" + iconRanking.idiomaTemp)
                 .ToString();
 
-        ((TextMesh) GameObject.Find("R_text").GetComponent(typeof(TextMesh))).text =
+        GameObject.Find("R_text").GetComponent<TextMesh>().text =
             PlayerPrefs.GetInt("r_" + iconRanking.idiomaTemp)
                 .ToString();
     }

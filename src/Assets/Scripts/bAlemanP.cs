@@ -24,56 +24,56 @@ public class bAlemanP : MonoBehaviour
         idiomaEstudiar.banderaPracticar = true;
 
         transform.localScale = new Vector2(3f, 3f);
-        ((SpriteRenderer) GameObject.Find("GermanyP2").GetComponent(typeof(SpriteRenderer))).color =
+        GameObject.Find("GermanyP2").GetComponent<SpriteRenderer>().color =
             new Color(1f, 1f, 1f, 1f);
 
         GameObject.Find("NoruegaP2").transform.localScale = new Vector2(2f, 2f);
-        ((SpriteRenderer) GameObject.Find("NoruegaP2").GetComponent(typeof(SpriteRenderer))).color =
+        GameObject.Find("NoruegaP2").GetComponent<SpriteRenderer>().color =
             new Color(0.7f, 0.7f, 0.7f, 1f);
 
         GameObject.Find("SpainP2").transform.localScale = new Vector2(2f, 2f);
-        ((SpriteRenderer) GameObject.Find("SpainP2").GetComponent(typeof(SpriteRenderer))).color =
+        GameObject.Find("SpainP2").GetComponent<SpriteRenderer>().color =
             new Color(0.7f, 0.7f, 0.7f, 1f);
 
         GameObject.Find("FranceP2").transform.localScale = new Vector2(2f, 2f);
-        ((SpriteRenderer) GameObject.Find("FranceP2").GetComponent(typeof(SpriteRenderer))).color =
+        GameObject.Find("FranceP2").GetComponent<SpriteRenderer>().color =
             new Color(0.7f, 0.7f, 0.7f, 1f);
 
         GameObject.Find("UkP2").transform.localScale = new Vector2(2f, 2f);
-        ((SpriteRenderer) GameObject.Find("UkP2").GetComponent(typeof(SpriteRenderer))).color =
+        GameObject.Find("UkP2").GetComponent<SpriteRenderer>().color =
             new Color(0.7f, 0.7f, 0.7f, 1f);
 
         GameObject.Find("ItalyP2").transform.localScale = new Vector2(2f, 2f);
-        ((SpriteRenderer) GameObject.Find("ItalyP2").GetComponent(typeof(SpriteRenderer))).color =
+        GameObject.Find("ItalyP2").GetComponent<SpriteRenderer>().color =
             new Color(0.7f, 0.7f, 0.7f, 1f);
 
         GameObject.Find("JapanP2").transform.localScale = new Vector2(2f, 2f);
-        ((SpriteRenderer) GameObject.Find("JapanP2").GetComponent(typeof(SpriteRenderer))).color =
+        GameObject.Find("JapanP2").GetComponent<SpriteRenderer>().color =
             new Color(0.7f, 0.7f, 0.7f, 1f);
 
         GameObject.Find("PortugalP2").transform.localScale = new Vector2(2f, 2f);
-        ((SpriteRenderer) GameObject.Find("PortugalP2").GetComponent(typeof(SpriteRenderer))).color =
+        GameObject.Find("PortugalP2").GetComponent<SpriteRenderer>().color =
             new Color(0.7f, 0.7f, 0.7f, 1f);
 
         GameObject.Find("HolandaP2").transform.localScale = new Vector2(2f, 2f);
-        ((SpriteRenderer) GameObject.Find("HolandaP2").GetComponent(typeof(SpriteRenderer))).color =
+        GameObject.Find("HolandaP2").GetComponent<SpriteRenderer>().color =
             new Color(0.7f, 0.7f, 0.7f, 1f);
 
         GameObject.Find("EsperantoP2").transform.localScale = new Vector2(2f, 2f);
-        ((SpriteRenderer) GameObject.Find("EsperantoP2").GetComponent(typeof(SpriteRenderer))).color =
+        GameObject.Find("EsperantoP2").GetComponent<SpriteRenderer>().color =
             new Color(0.7f, 0.7f, 0.7f, 1f);
 
-        ((SpriteRenderer) GameObject.Find("HolandaP2").GetComponent(typeof(SpriteRenderer))).renderer.sortingOrder = 0;
-        ((SpriteRenderer) GameObject.Find("GermanyP2").GetComponent(typeof(SpriteRenderer))).renderer.sortingOrder = 5;
-        ((SpriteRenderer) GameObject.Find("UkP2").GetComponent(typeof(SpriteRenderer))).renderer.sortingOrder = 0;
-        ((SpriteRenderer) GameObject.Find("ItalyP2").GetComponent(typeof(SpriteRenderer))).renderer.sortingOrder = 0;
-        ((SpriteRenderer) GameObject.Find("JapanP2").GetComponent(typeof(SpriteRenderer))).renderer.sortingOrder = 0;
-        ((SpriteRenderer) GameObject.Find("PortugalP2").GetComponent(typeof(SpriteRenderer))).renderer.sortingOrder = 0;
-        ((SpriteRenderer) GameObject.Find("FranceP2").GetComponent(typeof(SpriteRenderer))).renderer.sortingOrder = 0;
-        ((SpriteRenderer) GameObject.Find("SpainP2").GetComponent(typeof(SpriteRenderer))).renderer.sortingOrder = 0;
-        ((SpriteRenderer) GameObject.Find("NoruegaP2").GetComponent(typeof(SpriteRenderer))).renderer.sortingOrder = 0;
-        ((SpriteRenderer) GameObject.Find("EsperantoP2").GetComponent(typeof(SpriteRenderer))).renderer.sortingOrder = 0;
+        GameObject.Find("HolandaP2").GetComponent<SpriteRenderer>().sortingOrder = 0;
+        GameObject.Find("GermanyP2").GetComponent<SpriteRenderer>().sortingOrder = 5;
+        GameObject.Find("UkP2").GetComponent<SpriteRenderer>().sortingOrder = 0;
+        GameObject.Find("ItalyP2").GetComponent<SpriteRenderer>().sortingOrder = 0;
+        GameObject.Find("JapanP2").GetComponent<SpriteRenderer>().sortingOrder = 0;
+        GameObject.Find("PortugalP2").GetComponent<SpriteRenderer>().sortingOrder = 0;
+        GameObject.Find("FranceP2").GetComponent<SpriteRenderer>().sortingOrder = 0;
+        GameObject.Find("SpainP2").GetComponent<SpriteRenderer>().sortingOrder = 0;
+        GameObject.Find("NoruegaP2").GetComponent<SpriteRenderer>().sortingOrder = 0;
+        GameObject.Find("EsperantoP2").GetComponent<SpriteRenderer>().sortingOrder = 0;
 
-        ((SpriteRenderer) GameObject.Find("B2").GetComponent(typeof(SpriteRenderer))).sprite = bandera;
+        GameObject.Find("B2").GetComponent<SpriteRenderer>().sprite = bandera;
     }
 }

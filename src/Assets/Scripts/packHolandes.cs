@@ -33,7 +33,7 @@ public class packHolandes : MonoBehaviour
 			pos = GameObject.Find("precioHo").transform.position;
 			pos.z = -100;
 			GameObject.Find("precioHo").transform.position = pos;
-			(GameObject.Find("Netherlands").GetComponent(typeof(SpriteRenderer)) as SpriteRenderer).sprite = banderaCheck;
+			GameObject.Find("Netherlands").GetComponent<SpriteRenderer>().sprite = banderaCheck;
 			pos = GameObject.Find("downHo").transform.position;
 			pos.z = -100;
 			GameObject.Find("downHo").transform.position = pos;
@@ -50,7 +50,7 @@ public class packHolandes : MonoBehaviour
 				pos = GameObject.Find("precioHo").transform.position;
 				pos.z = -100;
 				GameObject.Find("precioHo").transform.position = pos;
-				(GameObject.Find("Netherlands").GetComponent(typeof(SpriteRenderer)) as SpriteRenderer).color = new Color (0.7f, 0.7f, 0.7f, 1f);
+				GameObject.Find("Netherlands").GetComponent<SpriteRenderer>().color = new Color (0.7f, 0.7f, 0.7f, 1f);
 
 			}else{	
 				
@@ -125,7 +125,7 @@ public class packHolandes : MonoBehaviour
 				PlayerPrefs.SetInt("energia", score.energia);
 				PlayerPrefs.Save();	
 
-				(GameObject.Find("Netherlands").GetComponent(typeof(SpriteRenderer)) as SpriteRenderer).sprite = banderaCheck;
+				GameObject.Find("Netherlands").GetComponent<SpriteRenderer>().sprite = banderaCheck;
 				Vector3 pos = GameObject.Find("downHo").transform.position;
 				pos.z = -100;
 				GameObject.Find("downHo").transform.position = pos;	
@@ -136,7 +136,7 @@ public class packHolandes : MonoBehaviour
 		}
 		if(cntI > 0)
 		{
-			(GameObject.Find("downHo").GetComponent(typeof(TextMesh)) as TextMesh).text =  (cntI * 100/score.palabrasTotales) + "%";
+			GameObject.Find("downHo").GetComponent<TextMesh>().text =  (cntI * 100/score.palabrasTotales) + "%";
 		}
 		
 	

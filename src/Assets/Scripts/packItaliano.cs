@@ -31,7 +31,7 @@ public class packItaliano : MonoBehaviour
 			pos = GameObject.Find("precioIt").transform.position;
 			pos.z = -100;
 			GameObject.Find("precioIt").transform.position = pos;
-			(GameObject.Find("Italy").GetComponent(typeof(SpriteRenderer)) as SpriteRenderer).sprite = banderaCheck;
+			GameObject.Find("Italy").GetComponent<SpriteRenderer>().sprite = banderaCheck;
 			pos = GameObject.Find("downIt").transform.position;
 			pos.z = -100;
 			GameObject.Find("downIt").transform.position = pos;
@@ -48,7 +48,7 @@ public class packItaliano : MonoBehaviour
 				pos = GameObject.Find("precioIt").transform.position;
 				pos.z = -100;
 				GameObject.Find("precioIt").transform.position = pos;
-				(GameObject.Find("Italy").GetComponent(typeof(SpriteRenderer)) as SpriteRenderer).color = new Color (0.7f, 0.7f, 0.7f, 1f);
+				GameObject.Find("Italy").GetComponent<SpriteRenderer>().color = new Color (0.7f, 0.7f, 0.7f, 1f);
 
 			}else{	
 				yaEnElServidor = true;
@@ -130,7 +130,7 @@ public class packItaliano : MonoBehaviour
 				GameObject.Find("soundCorrecta").audio.Play();
 				PlayerPrefs.SetInt("energia", score.energia);
 				PlayerPrefs.Save();	
-				(GameObject.Find("Italy").GetComponent(typeof(SpriteRenderer)) as SpriteRenderer).sprite = banderaCheck;
+				GameObject.Find("Italy").GetComponent<SpriteRenderer>().sprite = banderaCheck;
 				Vector3 pos = GameObject.Find("downIt").transform.position;
 				pos.z = -100;
 				GameObject.Find("downIt").transform.position = pos;	
@@ -141,7 +141,7 @@ public class packItaliano : MonoBehaviour
 		}
 		if(cntI > 0)
 		{
-			(GameObject.Find("downIt").GetComponent(typeof(TextMesh)) as TextMesh).text =  (cntI * 100/score.palabrasTotales) + "%";
+			GameObject.Find("downIt").GetComponent<TextMesh>().text =  (cntI * 100/score.palabrasTotales) + "%";
 		}
 		
 	

@@ -33,7 +33,7 @@ public class packJapones : MonoBehaviour
 			pos = GameObject.Find("precioJa").transform.position;
 			pos.z = -100;
 			GameObject.Find("precioJa").transform.position = pos;
-			(GameObject.Find("Japan").GetComponent(typeof(SpriteRenderer)) as SpriteRenderer).sprite = banderaCheck;
+			GameObject.Find("Japan").GetComponent<SpriteRenderer>().sprite = banderaCheck;
 			pos = GameObject.Find("downJa").transform.position;
 			pos.z = -100;
 			GameObject.Find("downJa").transform.position = pos;
@@ -50,7 +50,7 @@ public class packJapones : MonoBehaviour
 				pos = GameObject.Find("precioJa").transform.position;
 				pos.z = -100;
 				GameObject.Find("precioJa").transform.position = pos;
-				(GameObject.Find("Japan").GetComponent(typeof(SpriteRenderer)) as SpriteRenderer).color = new Color (0.7f, 0.7f, 0.7f, 1f);
+				GameObject.Find("Japan").GetComponent<SpriteRenderer>().color = new Color (0.7f, 0.7f, 0.7f, 1f);
 
 			}else{
 				
@@ -125,7 +125,7 @@ public class packJapones : MonoBehaviour
 				PlayerPrefs.SetInt("energia", score.energia);
 				PlayerPrefs.Save();	
 
-				(GameObject.Find("Japan").GetComponent(typeof(SpriteRenderer)) as SpriteRenderer).sprite = banderaCheck;
+				GameObject.Find("Japan").GetComponent<SpriteRenderer>().sprite = banderaCheck;
 				Vector3 pos = GameObject.Find("downJa").transform.position;
 				pos.z = -100;
 				GameObject.Find("downJa").transform.position = pos;	
@@ -136,7 +136,7 @@ public class packJapones : MonoBehaviour
 		}
 		if(cntI > 0)
 		{
-			(GameObject.Find("downJa").GetComponent(typeof(TextMesh)) as TextMesh).text =  (cntI * 100/score.palabrasTotales) + "%";
+			GameObject.Find("downJa").GetComponent<TextMesh>().text =  (cntI * 100/score.palabrasTotales) + "%";
 		}
 		
 	
