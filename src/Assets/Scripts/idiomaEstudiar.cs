@@ -80,12 +80,12 @@ public class idiomaEstudiar : MonoBehaviour
 		style2.fontSize = (int)(0.06f*Screen.width);
 		if(guiOpenIdiomaEstudiar)
 		{
-			GUI.Label(new Rect((float)0.465f*Screen.width, (float)0*Screen.height, (float)0.07f*Screen.width, (float)0.07f*Screen.width), guiTextureE);
-			GUI.Label(new Rect ((float)0.3f*Screen.width, (float)0.1f*Screen.height, (float)0.4f*Screen.width, (float)0.1f*Screen.width), string.Empty + score.energia, style2);
-			GUI.Label(new Rect ((float)(Screen.width/2 - Screen.width/3), (float)Screen.height/5.1f, (float)Screen.width/1.5f, 100), labelPregunta1, style);
-			GUI.Label(new Rect ((float)(Screen.width/2 - Screen.width/3), (float)Screen.height/2.3f, (float)Screen.width/1.5f, 100), labelPregunta2, style);
+			GUI.Label(new Rect(0.465f*Screen.width, 0*Screen.height, 0.07f*Screen.width, 0.07f*Screen.width), guiTextureE);
+			GUI.Label(new Rect (0.3f*Screen.width, 0.1f*Screen.height, 0.4f*Screen.width, 0.1f*Screen.width), string.Empty + score.energia, style2);
+			GUI.Label(new Rect (Screen.width/2 - Screen.width/3, Screen.height/5.1f, Screen.width/1.5f, 100), labelPregunta1, style);
+			GUI.Label(new Rect (Screen.width/2 - Screen.width/3, Screen.height/2.3f, Screen.width/1.5f, 100), labelPregunta2, style);
 		
-		if (GUI.Button (new Rect((float)0.52f*Screen.width, (float)0.7f*Screen.height, (float)0.2f*Screen.width, (float)0.09f*Screen.width), inicio.botonContinue, botonStyle)) {
+		if (GUI.Button (new Rect(0.52f*Screen.width, 0.7f*Screen.height, 0.2f*Screen.width, 0.09f*Screen.width), inicio.botonContinue, botonStyle)) {
 			var wide = 5.4f;
             var tempPosition = GameObject.Find("loadingVoices").transform.position;
             tempPosition.y = wide;
@@ -133,7 +133,7 @@ public class idiomaEstudiar : MonoBehaviour
 			
 			
 			
-		if (GUI.Button (new Rect((float)0.28f*Screen.width, (float)0.7f*Screen.height, (float)0.2f*Screen.width, (float)0.09f*Screen.width), inicio.botonBack, botonStyle)) {
+		if (GUI.Button (new Rect(0.28f*Screen.width, 0.7f*Screen.height, 0.2f*Screen.width, 0.09f*Screen.width), inicio.botonBack, botonStyle)) {
 			guiOpenIdiomaEstudiar = false;	
 			var wide = 100;
 		   	var tempPosition =  transform.position;

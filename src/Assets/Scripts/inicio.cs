@@ -61,10 +61,10 @@ public class inicio : MonoBehaviour
 		if(guiOpenInicio)
 		{
 			
-			GUI.Label(new Rect(0.0f, (float)0, (float)Screen.width, (float)0.4f*Screen.height), textureLogo);
-			GUI.Label(new Rect(0.0f, (float)0.35f*Screen.height, (float)Screen.width, (float)0.3f*Screen.height), textoPresentacion, letraStyle);
+			GUI.Label(new Rect(0.0f, 0, Screen.width, 0.4f*Screen.height), textureLogo);
+			GUI.Label(new Rect(0.0f, 0.35f*Screen.height, Screen.width, 0.3f*Screen.height), textoPresentacion, letraStyle);
 			
-			if (GUI.Button (new Rect((float)0.52f*Screen.width, (float)0.7f*Screen.height, (float)0.2f*Screen.width, (float)0.09f*Screen.width), botonContinue, botonStyle)) {
+			if (GUI.Button (new Rect(0.52f*Screen.width, 0.7f*Screen.height, 0.2f*Screen.width, 0.09f*Screen.width), botonContinue, botonStyle)) {
 		
 
 			guiOpenInicio = false;
@@ -82,7 +82,7 @@ public class inicio : MonoBehaviour
 
 			}
 				
-			if (GUI.Button (new Rect((float)0.28f*Screen.width, (float)0.7f*Screen.height, (float)0.2f*Screen.width, (float)0.09f*Screen.width), botonBack, botonStyle)) {
+			if (GUI.Button (new Rect(0.28f*Screen.width, 0.7f*Screen.height, 0.2f*Screen.width, 0.09f*Screen.width), botonBack, botonStyle)) {
 				
 			guiOpenInicio = false;
 			GameObject.Find("soundBoton").audio.Play();

@@ -39,17 +39,17 @@ public class mensajeFinal : MonoBehaviour
 			if(score.ex >= score.highScoreTemp)
 			{
 			GUI.Label(new Rect(Screen.width - Screen.width/2.6f, Screen.height - Screen.height/1.5f, Screen.width/2, Screen.height/2), guiTextureMascota2);	
-			GUI.Label(new Rect ((float)0.1f*Screen.width, (float)0.17f*Screen.height, (float)0.8f*Screen.width, (float)0.2f*Screen.height), labelMensaje2, style3);
+			GUI.Label(new Rect (0.1f*Screen.width, 0.17f*Screen.height, 0.8f*Screen.width, 0.2f*Screen.height), labelMensaje2, style3);
 			}
 			else
 			{
 			GUI.Label(new Rect(Screen.width - Screen.width/2.6f, Screen.height - Screen.height/1.5f, Screen.width/2, Screen.height/2), guiTextureMascota);
-			GUI.Label(new Rect ((float)0, (float)0.17f*Screen.height, (float)Screen.width, (float)0.2f*Screen.height), labelMensaje, style);
+			GUI.Label(new Rect (0, 0.17f*Screen.height, Screen.width, 0.2f*Screen.height), labelMensaje, style);
 			}
-			GUI.Label(new Rect ((float)(Screen.width/2 - Screen.width/4), (float)0.4f*Screen.height, Screen.width/2, 300), labelScore + score.ex, style2);
-			GUI.Label(new Rect ((float)(Screen.width/2 - Screen.width/4), (float)0.51f*Screen.height, Screen.width/2, 300), labelBestScore + score.highScoreTemp, style2);
+			GUI.Label(new Rect (Screen.width/2 - Screen.width/4, 0.4f*Screen.height, Screen.width/2, 300), labelScore + score.ex, style2);
+			GUI.Label(new Rect (Screen.width/2 - Screen.width/4, 0.51f*Screen.height, Screen.width/2, 300), labelBestScore + score.highScoreTemp, style2);
 			
-			if (GUI.Button (new Rect((float)0.52f*Screen.width, (float)0.7f*Screen.height, (float)0.2f*Screen.width, (float)0.09f*Screen.width), botonRestart, botonStyle)) {
+			if (GUI.Button (new Rect(0.52f*Screen.width, 0.7f*Screen.height, 0.2f*Screen.width, 0.09f*Screen.width), botonRestart, botonStyle)) {
 			guiOpenMensajeFinal=false;
 			score.guiOpenScore=true;
 			score.ex = 0;
@@ -94,7 +94,7 @@ public class mensajeFinal : MonoBehaviour
 
 			
 
-			if (GUI.Button (new Rect((float)0.28f*Screen.width, (float)0.7f*Screen.height, (float)0.2f*Screen.width, (float)0.09f*Screen.width), botonMenu, botonStyle)) {
+			if (GUI.Button (new Rect(0.28f*Screen.width, 0.7f*Screen.height, 0.2f*Screen.width, 0.09f*Screen.width), botonMenu, botonStyle)) {
 			guiOpenMensajeFinal=false;
 			score.ex = 0;
 			score.timer = 0;

@@ -15,9 +15,9 @@ public class packHolandes : MonoBehaviour
 	public bool fIniciarDescarga;
 	public bool fHayDescarga;
 	public bool yaSePresionoboton;
-	public static System.Boolean fIniciarCarga;
-	public static System.Boolean fHayCarga;
-	public static System.Boolean vozHoCargada;
+	public static bool fIniciarCarga;
+	public static bool fHayCarga;
+	public static bool vozHoCargada;
 
 	public int cntI;
 	public static int cntI2;

@@ -15,8 +15,8 @@ public class packItaliano : MonoBehaviour
 	public bool fIniciarDescarga;
 	public bool fHayDescarga;
 	public bool yaSePresionoboton;
-	public static System.Boolean fIniciarCarga;
-	public static System.Boolean fHayCarga;
+	public static bool fIniciarCarga;
+	public static bool fHayCarga;
 	public bool yaEnElServidor;
 	public int cntI;
 	public static int cntI2;

@@ -15,9 +15,9 @@ public class packJapones : MonoBehaviour
 	public bool fIniciarDescarga;
 	public bool fHayDescarga;
 	public bool yaSePresionoboton;
-	public static System.Boolean fIniciarCarga;
-	public static System.Boolean fHayCarga;
-	public static System.Boolean vozJaCargada;
+	public static bool fIniciarCarga;
+	public static bool fHayCarga;
+	public static bool vozJaCargada;
 
 	public int cntI;
 	public static int cntI2;
