@@ -16,12 +16,11 @@ public class ayuda : MonoBehaviour
 
     public virtual void OnGUI()
     {
-        const bool lc = true;
         botonStyle.fontSize = (int) (0.08f * Screen.height);
 
         GUI.skin = theSkin;
 
-        if (score.nativoJapones == lc)
+        if (score.nativoJapones)
         {
             style.fontSize = (int) (0.04f * Screen.width);
             labelAyudaW = 30;
@@ -46,7 +45,7 @@ public class ayuda : MonoBehaviour
                     new Rect(0.52f * Screen.width, 0.7f * Screen.height + score.offSetStart, 0.2f * Screen.width,
                         0.09f * Screen.width), botonStart, botonStyle))
             {
-                if (score.listasPalabrasCargadas == lc)
+                if (score.listasPalabrasCargadas)
                 {
                     guiOpenAyuda = false;
                     score.guiOpenScore = true;
@@ -67,19 +66,16 @@ public class ayuda : MonoBehaviour
                     GameObject.Find("flecha").transform.position = new Vector2(0, 4.5f);
                     GameObject.Find("langoMass").transform.position = new Vector2(0, 0);
 
-                    var x = -3.8f;
-                    var y = GameObject.Find("barDedos").transform.position;
-                    y.y = x;
-                    GameObject.Find("barDedos").transform.position = y;
+                    var posBarDedos = GameObject.Find("barDedos").transform.position;
+                    posBarDedos.y = -3.8f;
+                    GameObject.Find("barDedos").transform.position = posBarDedos;
 
-                    var z = 2;
                     var NWS = GameObject.Find("NW_Span").transform.localPosition;
-                    NWS.y = z;
+                    NWS.y = 2;
                     GameObject.Find("NW_Span").transform.localPosition = NWS;
 
-                    var by = 2;
                     var DWS = GameObject.Find("DW_Span").transform.localPosition;
-                    DWS.y = by;
+                    DWS.y = 2;
                     GameObject.Find("DW_Span").transform.localPosition = DWS;
                 }
                 else
@@ -93,16 +89,14 @@ public class ayuda : MonoBehaviour
             {
                 guiOpenAyuda = false;
 
-                const int rx = 100;
-                var r = transform.position;
-                r.x = rx;
-                transform.position = r;
+                var pos = transform.position;
+                pos.x = 100;
+                transform.position = pos;
 
                 idiomaEstudiar.guiOpenIdiomaEstudiar = true;
 
-                const int pfx = 100;
                 var pf = GameObject.Find("flecha").transform.position;
-                pf.x = pfx;
+                pf.x = 100;
                 GameObject.Find("flecha").transform.position = pf;
 
                 GameObject.Find("idiomaEstudiar").transform.position = new Vector2(0, 0);
@@ -112,19 +106,16 @@ public class ayuda : MonoBehaviour
 
                 GameObject.Find("fondo2").transform.position = new Vector2(0, 2);
 
-                const int f1x = 100;
                 var f1 = GameObject.Find("fondo1").transform.position;
-                f1.x = f1x;
+                f1.x = 100;
                 GameObject.Find("fondo1").transform.position = f1;
 
-                const int lwy = 1000;
                 var lw = GameObject.Find("loadingWords").transform.position;
-                lw.y = lwy;
+                lw.y = 1000;
                 GameObject.Find("loadingWords").transform.position = lw;
 
-                const int lvy = 100;
                 var lv = GameObject.Find("loadingVoices").transform.position;
-                lv.y = lvy;
+                lv.y = 100;
                 GameObject.Find("loadingVoices").transform.position = lv;
             }
         }

@@ -11,9 +11,8 @@ public class banderaFrances : MonoBehaviour {
 		
 		inicio.playFondoPrimeraVez = true ;
 		
-		int xInicioBandera = 100;
 		Vector3 tempInicio = GameObject.Find("idiomaInicial").transform.position;
-		tempInicio.x = xInicioBandera;
+		tempInicio.x = 100;
 		GameObject.Find("idiomaInicial").transform.position = tempInicio;
 		
 	
@@ -50,9 +49,8 @@ public class banderaFrances : MonoBehaviour {
 		
 		
 		GameObject.Find("fondo1").transform.position	= new Vector2(0,2);
-		int xfondo2 = 100;
 		Vector3 tempo = GameObject.Find("fondo2").transform.position;
-		tempo.x = xfondo2;
+		tempo.x = 100;
 		GameObject.Find("fondo2").transform.position = tempo;
 		
 		GameObject.Find("lensFlare").animation.Play("flare");

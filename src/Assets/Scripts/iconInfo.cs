@@ -24,7 +24,6 @@ public class iconInfo : MonoBehaviour {
 	}
 
 	public void OnGUI () {
-		bool jj = true;
 		
 		GUI.skin = theSkin;
 		botonStyle.fontSize = (int)(0.08f*Screen.height);
@@ -122,7 +121,7 @@ public class iconInfo : MonoBehaviour {
 				botonOffset = 1000;
 				showRules = true;
 			}
-			if (showRules == jj) {
+			if (showRules) {
 				GUI.Box(new Rect((0*Screen.width), (0*Screen.height), Screen.width, Screen.width), "");
 				GUI.Label ( new Rect(0.21f*Screen.width, 0, 0.58f*Screen.width, 0.58f*Screen.width), guiTextureE);
 				if (GUI.Button(new Rect((0.4f*Screen.width), (0.75f*Screen.height), (0.2f*Screen.width), (0.09f*Screen.width)), inicio.botonBack, botonStyle)) {

@@ -12,18 +12,15 @@ public class iconMarket : MonoBehaviour {
 	    idiomaEstudiar.guiOpenIdiomaEstudiar = false;
 	    guiOpenMarket = true;
 	    
-			var x = 100;
- 
-			Vector3 y = GameObject.Find("idiomaEstudiar").transform.position;
-			y.x = x;
-			GameObject.Find("idiomaEstudiar").transform.position = y;
+			Vector3 posIdioma = GameObject.Find("idiomaEstudiar").transform.position;
+			posIdioma.x = 100;
+			GameObject.Find("idiomaEstudiar").transform.position = posIdioma;
 			
 			GameObject.Find("soundBoton").audio.Play();
 			
-			var x3 = -100;
-		    Vector3 x5 = GameObject.Find("mascotaIdiomaEstudiar").transform.position;
-		    x5.x = x3;
-		    GameObject.Find("mascotaIdiomaEstudiar").transform.position = x5;
+		    Vector3 posMascota = GameObject.Find("mascotaIdiomaEstudiar").transform.position;
+		    posMascota.x = -100;
+		    GameObject.Find("mascotaIdiomaEstudiar").transform.position = posMascota;
 		    GameObject.Find("paginaMarket").transform.position = new Vector2(0f, 0f);
 		}
 		
@@ -37,11 +34,9 @@ public class iconMarket : MonoBehaviour {
 			if (GUI.Button (new Rect (Screen.width*0.15f, Screen.height*0.7f, Screen.width*0.2f, Screen.width*0.09f),inicio.botonBack,botonStyle)) {
 				guiOpenMarket = false;
 				idiomaEstudiar.guiOpenIdiomaEstudiar = true;
-				var x = 100;
- 
-			    Vector3 x2b = GameObject.Find("paginaMarket").transform.position;
-			    x2b.x = x;
-			    GameObject.Find("paginaMarket").transform.position = x2b;
+			    Vector3 posPagina = GameObject.Find("paginaMarket").transform.position;
+			    posPagina.x = 100;
+			    GameObject.Find("paginaMarket").transform.position = posPagina;
 			    GameObject.Find("idiomaEstudiar").transform.position = new Vector2(0f, 0f);
 			    GameObject.Find("mascotaIdiomaEstudiar").transform.position = new Vector2(-6.6f, -3f);
     			GameObject.Find("soundBoton").audio.Play();

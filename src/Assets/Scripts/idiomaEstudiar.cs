@@ -63,9 +63,8 @@ public class idiomaEstudiar : MonoBehaviour
 	public void Start () 
 	
 	{
-		var wide = 100;
 	   	var tempPosition =  transform.position;
-		tempPosition.x = wide;
+		tempPosition.x = 100;
 		 transform.position = tempPosition;
 	}
 	
@@ -86,9 +85,8 @@ public class idiomaEstudiar : MonoBehaviour
 			GUI.Label(new Rect (Screen.width/2 - Screen.width/3, Screen.height/2.3f, Screen.width/1.5f, 100), labelPregunta2, style);
 		
 		if (GUI.Button (new Rect(0.52f*Screen.width, 0.7f*Screen.height, 0.2f*Screen.width, 0.09f*Screen.width), inicio.botonContinue, botonStyle)) {
-			var wide = 5.4f;
             var tempPosition = GameObject.Find("loadingVoices").transform.position;
-            tempPosition.y = wide;
+            tempPosition.y = 5.4f;
             GameObject.Find("loadingVoices").transform.position = tempPosition;
 			
 			if((conocidoEspanol && practicarEspanol) || (conocidoEnglish && practicarEnglish) || (conocidoNoruego && practicarNoruego) || (conocidoFrances && practicarFrances) || (conocidoAleman && practicarAleman) || (conocidoItaliano && practicarItaliano) || (conocidoJapones && practicarJapones) || (conocidoPortugues && practicarPortugues) || (conocidoHolandes && practicarHolandes) || (conocidoEsperanto && practicarEsperanto) || (!banderaConocida || !banderaPracticar))
@@ -98,22 +96,19 @@ public class idiomaEstudiar : MonoBehaviour
 			else
 			{
 			guiOpenIdiomaEstudiar = false;
-			var wide1 = 100;
 		   	var tempPosition1 =  transform.position;
-			tempPosition1.x = wide1;
+			tempPosition1.x = 100;
 			 transform.position = tempPosition1;
 			ayuda.guiOpenAyuda =true;
 			GameObject.Find("flecha").transform.position = new Vector2(0.0f, -1.3f);
 			GameObject.Find("soundBoton").audio.Play();
-			var wide2 = -100;
             var tempPosition2 = GameObject.Find("mascotaIdiomaEstudiar").transform.position;
-            tempPosition2.x = wide2;
+            tempPosition2.x = -100;
             GameObject.Find("mascotaIdiomaEstudiar").transform.position = tempPosition2;
             
             GameObject.Find("fondo1").transform.position = new Vector2(0.0f, 2f);
-            var wide3 = 100;
             var tempPosition3 = GameObject.Find("fondo2").transform.position;
-            tempPosition3.x = wide3;
+            tempPosition3.x = 100;
             GameObject.Find("fondo2").transform.position = tempPosition3;
 			
 			if(!score.listasPalabrasCargadas)
@@ -135,21 +130,18 @@ public class idiomaEstudiar : MonoBehaviour
 			
 		if (GUI.Button (new Rect(0.28f*Screen.width, 0.7f*Screen.height, 0.2f*Screen.width, 0.09f*Screen.width), inicio.botonBack, botonStyle)) {
 			guiOpenIdiomaEstudiar = false;	
-			var wide = 100;
 		   	var tempPosition =  transform.position;
-			tempPosition.x = wide;
+			tempPosition.x = 100;
 			 transform.position = tempPosition;		
 			inicio.guiOpenInicio=true;
 			GameObject.Find("soundBoton").audio.Play();
-			var wide1 = -100;
             var tempPosition1 = GameObject.Find("mascotaIdiomaEstudiar").transform.position;
-            tempPosition1.x = wide1;
+            tempPosition1.x = -100;
             GameObject.Find("mascotaIdiomaEstudiar").transform.position = tempPosition1;
             
             GameObject.Find("fondo1").transform.position = new Vector2(0.0f, 2f);
-            var wide2 = 100;
             var tempPosition2 = GameObject.Find("fondo2").transform.position;
-            tempPosition2.x = wide2;
+            tempPosition2.x = 100;
             GameObject.Find("fondo2").transform.position = tempPosition2;
 			}	
 		}

@@ -75,9 +75,8 @@ public class inicio : MonoBehaviour
             GameObject.Find("soundBoton").audio.Play();
             
             GameObject.Find("fondo2").transform.position = new Vector2(0.0f, 2f);
-            var wide = 100;
             var tempPosition = GameObject.Find("fondo1").transform.position;
-            tempPosition.x = wide;
+            tempPosition.x = 100;
             GameObject.Find("fondo1").transform.position = tempPosition;
 
 			}
@@ -91,9 +90,8 @@ public class inicio : MonoBehaviour
            
 
   			GameObject.Find("fondo2").transform.position = new Vector2(0.0f, 2f);
-  			var wide = 100;
   			var tempPosition = GameObject.Find("fondo1").transform.position;
-            tempPosition.x = wide;
+            tempPosition.x = 100;
             GameObject.Find("fondo1").transform.position = tempPosition;
 			}	
 			

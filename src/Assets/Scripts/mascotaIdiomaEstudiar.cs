@@ -9,9 +9,8 @@ public class mascotaIdiomaEstudiar : MonoBehaviour
 	public void Start () 
 	
 	{	
-		var wide = -100;
 	   	var tempPosition =  transform.position;
-		tempPosition.x = wide;
+		tempPosition.x = -100;
 		 transform.position = tempPosition;
 
 }

@@ -72,16 +72,14 @@ public class mensajeFinal : MonoBehaviour
             
 						
 			GameObject.Find("fondo2").GetComponent<SpriteRenderer>().color = new Color(1f, 1f, 1f, 1f);
-			var wide = 100;
 			var tempPosition =  GameObject.Find("fondo2").transform.position;
-			tempPosition.x = wide;
+			tempPosition.x = 100;
 			 GameObject.Find("fondo2").transform.position = tempPosition;
 			
 			GameObject.Find("flecha").transform.position = new Vector2(0.0f, 4.5f);
 			GameObject.Find("langoMass").transform.position = new Vector2(0.0f, 0.0f);
-			var wide5 = -3.8f;
 			var tempPosition5 =  GameObject.Find("barDedos").transform.position;
-			tempPosition5.y = wide5;
+			tempPosition5.y = -3.8f;
 			 GameObject.Find("barDedos").transform.position = tempPosition5;
 			score.palabraTemp1 = string.Empty;
 			ultimaPalabra = true;
@@ -109,17 +107,15 @@ public class mensajeFinal : MonoBehaviour
             GameObject.Find("soundBoton").audio.Play();
              
             GameObject.Find("fondo2").transform.position = new Vector2(0.0f, 2f);
-            var wide = 100;
             var tempPosition =  GameObject.Find("fondo1").transform.position;
-			tempPosition.x = wide;
+			tempPosition.x = 100;
 			 GameObject.Find("fondo1").transform.position = tempPosition;
 						
 		
 			GameObject.Find("fondo2").GetComponent<SpriteRenderer>().color = new Color(1f, 1f, 1f, 1f);
 			GameObject.Find("flecha").animation.Stop();
-			var wide1 = 100;
 			var tempPosition1 =  GameObject.Find("flecha").transform.position;
-			tempPosition1.x = wide1;
+			tempPosition1.x = 100;
 			 GameObject.Find("flecha").transform.position = tempPosition1;
 			
 			
@@ -127,14 +123,12 @@ public class mensajeFinal : MonoBehaviour
 			GameObject.Find("soundHs").audio.Stop();
 			GameObject.Find("soundFondo1").audio.Play();
 			
-			var wide2 = 1000;
 			var tempPosition2 =  GameObject.Find("NW_Span").transform.localPosition;
-			tempPosition2.y = wide2;
+			tempPosition2.y = 1000;
 			 GameObject.Find("NW_Span").transform.localPosition = tempPosition2;
 			
-			var wide3 = 1000;
 			var tempPosition3 =  GameObject.Find("DW_Span").transform.localPosition;
-			tempPosition3.y = wide3;
+			tempPosition3.y = 1000;
 			 GameObject.Find("DW_Span").transform.localPosition = tempPosition3;
 			 
 			 score.cntNW = 0;

@@ -357,9 +357,8 @@ public	string idio2;
 			
 			
 			GameObject.Find("fondo2").transform.position=new Vector2(0,2);
-			var posx100=100;
 			var posFondo1=GameObject.Find("fondo1").transform.position;
-			posFondo1.x=posx100;
+			posFondo1.x=100;
 			GameObject.Find("fondo1").transform.position=posFondo1;
 			
 			GameObject.Find("1t").transform.particleSystem.Clear();
@@ -537,17 +536,15 @@ if (timer<5.5f
 		
 	if (guiOpenScore==true){
 	
-		var posx0=0;
 			var posPalabraTraducir= GameObject.Find("palabraTraducir").transform.position;
-			 posPalabraTraducir.x=posx0;
+			 posPalabraTraducir.x=0;
 			GameObject.Find("palabraTraducir").transform.position=posPalabraTraducir;
 			
 			GameObject.Find("palabraTraducir").GetComponent<TextMesh>().text=""+palabraTemp1;
 			
 		}else{
-		var posx100=100;
 		var posPalabraTraducir2= GameObject.Find("palabraTraducir").transform.position;
-		 posPalabraTraducir2.x=posx100;
+		 posPalabraTraducir2.x=100;
 		GameObject.Find("palabraTraducir").transform.position=posPalabraTraducir2;
 		
 		}
@@ -625,9 +622,8 @@ if (timer<5.5f
 								GameObject.Find("soundBoton").audio.Play();
 								GameObject.Find("soundFondo2").audio.Play();
 									
-									float posBarDedosy1000=-3.8f;
 									var posBarDedos= GameObject.Find("barDedos").transform.position;
-									 posBarDedos.y=posBarDedosy1000;
+									 posBarDedos.y=-3.8f;
 									GameObject.Find("barDedos").transform.position=posBarDedos;
 								
 								
@@ -642,9 +638,8 @@ if (timer<5.5f
 								GameObject.Find("soundBoton").audio.Play();
 								GameObject.Find("soundFondo2").audio.Pause();
 								GameObject.Find("soundPocoTiempo").audio.Pause();
-								float posBarDedosy10002 =1000;
 									var posBarDedos2= GameObject.Find("barDedos").transform.position;
-									 posBarDedos2.y=posBarDedosy10002;
+									 posBarDedos2.y=1000;
 									GameObject.Find("barDedos").transform.position=posBarDedos2;
 				
 								
@@ -710,9 +705,8 @@ if (timer<5.5f
 									fTimerDedos=false;
 									
 									
-								float posBarDedosy1000=1000;
 									var posBarDedos2= GameObject.Find("barDedos").transform.position;
-									 posBarDedos2.y=posBarDedosy1000;
+									 posBarDedos2.y=1000;
 									GameObject.Find("barDedos").transform.position=posBarDedos2;
 					
 								
@@ -743,9 +737,8 @@ if (timer<5.5f
 			
 			
 			GameObject.Find("fondo2").transform.position=new Vector2(0,2);
-			var posx100=100;
 			var posFondo1=GameObject.Find("fondo1").transform.position;
-			posFondo1.x=posx100;
+			posFondo1.x=100;
 			GameObject.Find("fondo1").transform.position=posFondo1;
 			
 			GameObject.Find("1t").transform.particleSystem.Clear();
@@ -1146,9 +1139,8 @@ if (timer<5.5f
 		listasPalabrasCargadas=true;
 		offSetStart=0;
 		
-		var posLoadingy1000=1000;
 		var posLoading=GameObject.Find("loadingWords").transform.position;
-		posLoading.y=posLoadingy1000;
+		posLoading.y=1000;
 		GameObject.Find("loadingWords").transform.position=posLoading;
 		
 		yield return null;
