@@ -90,8 +90,8 @@ static public	float timer=10;
 	public int max;
 	
 	
-	static public string ultimaPalabtaTemp1;
-	static public string ultimaPalabtaTemp2;
+	static public string ultimaPalabraTemp1;
+	static public string ultimaPalabraTemp2;
 	
 	
 	static public bool fPalabraNueva;
@@ -316,19 +316,18 @@ public	string idio2;
 		energia=PlayerPrefs.GetInt("energia");
 		
 		
-	int _unidades=1;
-	int _decenas=100;
+	int desde=1;
+	int hasta=100;
 
 		for (int i=0; i<3;i++){
-			int _temp=Random.Range(_unidades,_decenas);
-			LetraBolsa _letraTemp1=new LetraBolsa();
-			_letraTemp1.index=_temp;
-			_letraTemp1.cnt=0;
-			_letraTemp1.nueva=true;
-			bolsaGeneral.push(_letraTemp1);
+			LetraBolsa letraNueva=new LetraBolsa();
+			letraNueva.index=Random.Range(desde,hasta);
+			letraNueva.cnt=0;
+			letraNueva.nueva=true;
+			bolsaGeneral.push(letraNueva);
 			
-			_unidades+=100;
-			_decenas+=100;
+			desde+=100;
+			hasta+=100;
 			
 		}
 		
@@ -487,17 +486,15 @@ if (timer<5.5f
 		
 			if(cntPn>=100){
 		
-			for (int i1=0; i1<wordArrayTapadas.length;i1++){
+			for (int i=0; i<wordArrayTapadas.length;i++){
 			if (yaVolteada==false){
 			
-			GameObject LetraTemp7 =null;
-			object temp7=wordArrayTapadas[i1];
-			LetraTemp7= (GameObject)temp7;
+			GameObject tapada=(GameObject)wordArrayTapadas[i];
 			
 			
-			LetraTemp7.animation["destapar"].speed = -1.0f;
-			LetraTemp7.animation["destapar"].time = LetraTemp7.animation["destapar"].length;
-			LetraTemp7.animation.Play();
+			tapada.animation["destapar"].speed = -1.0f;
+			tapada.animation["destapar"].time = tapada.animation["destapar"].length;
+			tapada.animation.Play();
 			}
 			
 		yaVolteada=false;
@@ -797,11 +794,11 @@ if (timer<5.5f
 				if (GUI.Button(new Rect((0.52f*Screen.width),(0.755f*Screen.height),0.2f*Screen.width,0.07f*Screen.width),"Send",botonStyle)){
 					if(wordToEdit!=string.Empty &&
 						wordToEdit!="..."){
-					var temp10=addReportUrl+"idioma="+idiomaTemp+"&wordIn="+WWW.EscapeURL(palabraTemp1)+"&wordOutOld="+WWW.EscapeURL(palabraTemp2)+"&wordOutNew="+WWW.EscapeURL(wordToEdit)+"&id="+PlayerPrefs.GetString("playerID");
-					print(temp10);
+					var urlReporte=addReportUrl+"idioma="+idiomaTemp+"&wordIn="+WWW.EscapeURL(palabraTemp1)+"&wordOutOld="+WWW.EscapeURL(palabraTemp2)+"&wordOutNew="+WWW.EscapeURL(wordToEdit)+"&id="+PlayerPrefs.GetString("playerID");
+					print(urlReporte);
 					
 					
-					rw_post=new WWW(temp10);
+					rw_post=new WWW(urlReporte);
 					fHayDescarga=true;	
 					showReportForm=false;
 					menuOffset=0;
@@ -829,28 +826,22 @@ if (timer<5.5f
 	public virtual void borrarLetras(){
 	//borrar elementos de array
 		if (wordArray.length>0){
-		for (int i1=0; i1<wordArray.length;i1++){
+		for (int i=0; i<wordArray.length;i++){
 		
-			object temp2=wordArray[i1];
-			
-			Destroy((Object)temp2);
+			Destroy((Object)wordArray[i]);
 		
 		}}
 		
 		if (wordArrayTapadas.length>0){
-		for (int i3=0; i3<wordArrayTapadas.length;i3++){
-			object temp2=wordArrayTapadas[i3];
-			
-			Destroy((Object)temp2);
+		for (int i=0; i<wordArrayTapadas.length;i++){
+			Destroy((Object)wordArrayTapadas[i]);
 		}}
 		
 		
 		if (wordArrayDestapadas.length>0){
-		for (int i4=0; i4<wordArrayDestapadas.length;i4++){
+		for (int i=0; i<wordArrayDestapadas.length;i++){
 		
-		object temp2=wordArrayDestapadas[i4];
-			
-			Destroy((Object)temp2);
+			Destroy((Object)wordArrayDestapadas[i]);
 		}}
 		
 		wordArray.length=0;
