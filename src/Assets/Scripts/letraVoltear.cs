@@ -11,7 +11,7 @@ public partial class letra : MonoBehaviour
 		score scoreTemp = GameObject.Find("score").GetComponent<score>();
 		if (scoreTemp.esCorrecta(gameObject))
 			{
-			score.ex += 1;
+			score.puntaje += 1;
 			GameObject.Find("1").transform.particleSystem.Play();
 			GameObject.Find("soundCorrecta").audio.Play();
 			scoreTemp.colocarLetra(gameObject);

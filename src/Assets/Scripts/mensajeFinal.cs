@@ -36,7 +36,7 @@ public class mensajeFinal : MonoBehaviour
 		style2.fontSize = (int)(0.06f*Screen.width);
 		if(guiOpenMensajeFinal)
 		{
-			if(score.ex >= score.highScoreTemp)
+			if(score.puntaje >= score.highScoreTemp)
 			{
 			GUI.Label(new Rect(Screen.width - Screen.width/2.6f, Screen.height - Screen.height/1.5f, Screen.width/2, Screen.height/2), guiTextureMascota2);	
 			GUI.Label(new Rect (0.1f*Screen.width, 0.17f*Screen.height, 0.8f*Screen.width, 0.2f*Screen.height), labelMensaje2, style3);
@@ -46,13 +46,13 @@ public class mensajeFinal : MonoBehaviour
 			GUI.Label(new Rect(Screen.width - Screen.width/2.6f, Screen.height - Screen.height/1.5f, Screen.width/2, Screen.height/2), guiTextureMascota);
 			GUI.Label(new Rect (0, 0.17f*Screen.height, Screen.width, 0.2f*Screen.height), labelMensaje, style);
 			}
-			GUI.Label(new Rect (Screen.width/2 - Screen.width/4, 0.4f*Screen.height, Screen.width/2, 300), labelScore + score.ex, style2);
+			GUI.Label(new Rect (Screen.width/2 - Screen.width/4, 0.4f*Screen.height, Screen.width/2, 300), labelScore + score.puntaje, style2);
 			GUI.Label(new Rect (Screen.width/2 - Screen.width/4, 0.51f*Screen.height, Screen.width/2, 300), labelBestScore + score.highScoreTemp, style2);
 			
 			if (GUI.Button (new Rect(0.52f*Screen.width, 0.7f*Screen.height, 0.2f*Screen.width, 0.09f*Screen.width), botonRestart, botonStyle)) {
 			guiOpenMensajeFinal=false;
 			score.guiOpenScore=true;
-			score.ex = 0;
+			score.puntaje = 0;
 			score.timer = 10;
 			score.fNuevaPalabra = true;
 			score.fNuevaPartida = true;
@@ -94,7 +94,7 @@ public class mensajeFinal : MonoBehaviour
 
 			if (GUI.Button (new Rect(0.28f*Screen.width, 0.7f*Screen.height, 0.2f*Screen.width, 0.09f*Screen.width), botonMenu, botonStyle)) {
 			guiOpenMensajeFinal=false;
-			score.ex = 0;
+			score.puntaje = 0;
 			score.timer = 0;
 			score.palabraTemp1 = string.Empty;
 			score.playPocoTiempo = true;

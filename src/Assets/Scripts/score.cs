@@ -5,7 +5,7 @@ using SimpleJSON;
 [System.Serializable]
 public partial class score : MonoBehaviour {
 
-static public int ex;
+static public int puntaje;
 	public  string addReportUrl="http://obmerel.example/lango/postError.php?";
 	public WWW rw_post;
 static public	float timer=10;
@@ -386,14 +386,14 @@ public	string idio2;
 				botonOffset=2000;
 				mensajeFinal.guiOpenMensajeFinal=true;
 				
-				energia+=ex;
+				energia+=puntaje;
 				PlayerPrefs.SetInt("energia",energia);
 				PlayerPrefs.Save();
 				
 				highScoreTemp = PlayerPrefs.GetInt("hs_"+idiomaTemp);
 				
-				if(ex>highScoreTemp){
-				highScoreTemp=ex;
+				if(puntaje>highScoreTemp){
+				highScoreTemp=puntaje;
 				PlayerPrefs.SetInt("hs_"+idio1+idio2,highScoreTemp);
 				PlayerPrefs.Save();
 				iconRanking.fPostScore=true;
@@ -580,7 +580,7 @@ if (timer<5.5f
 				GUI.Label(new Rect(-0.01f*Screen.height,0.01f*Screen.height,0.1f*Screen.width,0.1f*Screen.width),guiTextureS);
 				
 				GUI.Label(new Rect(0.08f*Screen.width,(0*Screen.height),0.2f*Screen.width,0.2f*Screen.height),
-				""+ex,style2);
+				""+puntaje,style2);
 				
 				GUI.Label(new Rect((0.9f*Screen.width),0.02f*Screen.height,0.09f*Screen.width,0.09f*Screen.width),guiTextureT);
 				GUI.Label(new Rect((0.7f*Screen.width),(0*Screen.height),0.2f*Screen.width,0.2f*Screen.height),
@@ -588,7 +588,7 @@ if (timer<5.5f
 				
 				//buttons
 					if (GUI.Button(new Rect((0.02f*Screen.width),(0.185f*Screen.height)+botonOffset,0.1f*Screen.width,0.1f*Screen.width),"",pistaStyle))
-						if (ex>4 && iLetra<palabraTemp2.Length-1 && gamePaused==false) {
+						if (puntaje>4 && iLetra<palabraTemp2.Length-1 && gamePaused==false) {
 						if(fPalabraNueva==false){
 						pista();
 					
@@ -608,7 +608,7 @@ if (timer<5.5f
 						Time.timeScale = 1;
 						
 						if(fWordReported==false)
-						ex-=50;
+						puntaje-=50;
 						else
 						fWordReported=false;
 							
@@ -750,15 +750,15 @@ if (timer<5.5f
 				botonOffset=0;
 				mensajeFinal.guiOpenMensajeFinal=true;
 				
-				energia+=ex;
+				energia+=puntaje;
 				PlayerPrefs.SetInt("energia",energia);
 				PlayerPrefs.Save();
 				
 				
 				highScoreTemp = PlayerPrefs.GetInt("hs_"+idiomaTemp);
 				
-				if(ex>highScoreTemp){
-				highScoreTemp=ex;
+				if(puntaje>highScoreTemp){
+				highScoreTemp=puntaje;
 				PlayerPrefs.SetInt("hs_"+idio1+idio2,highScoreTemp);
 				PlayerPrefs.Save();
 				iconRanking.fPostScore=true;
@@ -897,7 +897,7 @@ if (timer<5.5f
 			lango5=false;
 			lango1=true;
 			flawlessLangoScore*=2;
-			ex+=flawlessLangoScore;
+			puntaje+=flawlessLangoScore;
 			GameObject.Find("flawlessLango").GetComponent<TextMesh>().text="+"+flawlessLangoScore.ToString();
 			GameObject.Find("100").transform.particleSystem.Emit(flawlessLangoScore/100);
 			GameObject.Find("langoAnimado").animation.Play();

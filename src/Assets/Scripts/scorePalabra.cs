@@ -88,7 +88,7 @@ public partial class score : MonoBehaviour {
 	}
 	
 	public virtual void pista(){
-		ex-=5;
+		puntaje-=5;
 		fTimerDedos=false;//la palabra ya no es perfecta
 		for (int i=0; i<wordArray.length;i++){
 			GameObject letraSuelta=(GameObject)wordArray[i];
@@ -128,7 +128,7 @@ public partial class score : MonoBehaviour {
 		fTimerDedos=false;
 		
 		if (esBolsaGeneral){
-			ex+=5;
+			puntaje+=5;
 			timer+=1;
 			GameObject.Find("5").transform.particleSystem.Play();
 			GameObject.Find("1t").transform.particleSystem.Play();
@@ -152,7 +152,7 @@ public partial class score : MonoBehaviour {
 			}
 			indexTempBolsa=(indexTempBolsa+1)%bolsaGeneral.length;
 		}else{
-			ex+=10;
+			puntaje+=10;
 			timer+=5;
 			GameObject.Find("10").transform.particleSystem.Play();
 			GameObject.Find("5t").transform.particleSystem.Play();
