@@ -11,9 +11,9 @@ public class banderaAleman : MonoBehaviour {
 		
 		inicio.playFondoPrimeraVez = true ;
 		
-		Vector3 tempInicio = GameObject.Find("idiomaInicial").transform.position;
-		tempInicio.x = 100;
-		GameObject.Find("idiomaInicial").transform.position = tempInicio;
+		Vector3 posIdioma = GameObject.Find("idiomaInicial").transform.position;
+		posIdioma.x = 100;
+		GameObject.Find("idiomaInicial").transform.position = posIdioma;
 		
 	
 		score.nativoEspanol = false;
@@ -49,9 +49,9 @@ public class banderaAleman : MonoBehaviour {
 		
 		
 		GameObject.Find("fondo1").transform.position	= new Vector2(0,2);
-		Vector3 tempo = GameObject.Find("fondo2").transform.position;
-		tempo.x = 100;
-		GameObject.Find("fondo2").transform.position = tempo;
+		Vector3 posFondo2 = GameObject.Find("fondo2").transform.position;
+		posFondo2.x = 100;
+		GameObject.Find("fondo2").transform.position = posFondo2;
 		
 		GameObject.Find("lensFlare").animation.Play("flare");
 		

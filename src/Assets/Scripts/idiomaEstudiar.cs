@@ -63,9 +63,9 @@ public class idiomaEstudiar : MonoBehaviour
 	public void Start () 
 	
 	{
-	   	var tempPosition =  transform.position;
-		tempPosition.x = 100;
-		 transform.position = tempPosition;
+	   	var posIdioma =  transform.position;
+		posIdioma.x = 100;
+		 transform.position = posIdioma;
 	}
 	
 	public void OnGUI()
@@ -85,9 +85,9 @@ public class idiomaEstudiar : MonoBehaviour
 			GUI.Label(new Rect (Screen.width/2 - Screen.width/3, Screen.height/2.3f, Screen.width/1.5f, 100), labelPregunta2, style);
 		
 		if (GUI.Button (new Rect(0.52f*Screen.width, 0.7f*Screen.height, 0.2f*Screen.width, 0.09f*Screen.width), inicio.botonContinue, botonStyle)) {
-            var tempPosition = GameObject.Find("loadingVoices").transform.position;
-            tempPosition.y = 5.4f;
-            GameObject.Find("loadingVoices").transform.position = tempPosition;
+            var posVoices = GameObject.Find("loadingVoices").transform.position;
+            posVoices.y = 5.4f;
+            GameObject.Find("loadingVoices").transform.position = posVoices;
 			
 			if((conocidoEspanol && practicarEspanol) || (conocidoEnglish && practicarEnglish) || (conocidoNoruego && practicarNoruego) || (conocidoFrances && practicarFrances) || (conocidoAleman && practicarAleman) || (conocidoItaliano && practicarItaliano) || (conocidoJapones && practicarJapones) || (conocidoPortugues && practicarPortugues) || (conocidoHolandes && practicarHolandes) || (conocidoEsperanto && practicarEsperanto) || (!banderaConocida || !banderaPracticar))
 			{
@@ -96,20 +96,20 @@ public class idiomaEstudiar : MonoBehaviour
 			else
 			{
 			guiOpenIdiomaEstudiar = false;
-		   	var tempPosition1 =  transform.position;
-			tempPosition1.x = 100;
-			 transform.position = tempPosition1;
+		   	var posIdioma =  transform.position;
+			posIdioma.x = 100;
+			 transform.position = posIdioma;
 			ayuda.guiOpenAyuda =true;
 			GameObject.Find("flecha").transform.position = new Vector2(0.0f, -1.3f);
 			GameObject.Find("soundBoton").audio.Play();
-            var tempPosition2 = GameObject.Find("mascotaIdiomaEstudiar").transform.position;
-            tempPosition2.x = -100;
-            GameObject.Find("mascotaIdiomaEstudiar").transform.position = tempPosition2;
+            var posMascota = GameObject.Find("mascotaIdiomaEstudiar").transform.position;
+            posMascota.x = -100;
+            GameObject.Find("mascotaIdiomaEstudiar").transform.position = posMascota;
             
             GameObject.Find("fondo1").transform.position = new Vector2(0.0f, 2f);
-            var tempPosition3 = GameObject.Find("fondo2").transform.position;
-            tempPosition3.x = 100;
-            GameObject.Find("fondo2").transform.position = tempPosition3;
+            var posFondo2 = GameObject.Find("fondo2").transform.position;
+            posFondo2.x = 100;
+            GameObject.Find("fondo2").transform.position = posFondo2;
 			
 			if(!score.listasPalabrasCargadas)
 			GameObject.Find("loadingWords").transform.position = new Vector2(0.42f, -2.68f);
@@ -130,19 +130,19 @@ public class idiomaEstudiar : MonoBehaviour
 			
 		if (GUI.Button (new Rect(0.28f*Screen.width, 0.7f*Screen.height, 0.2f*Screen.width, 0.09f*Screen.width), inicio.botonBack, botonStyle)) {
 			guiOpenIdiomaEstudiar = false;	
-		   	var tempPosition =  transform.position;
-			tempPosition.x = 100;
-			 transform.position = tempPosition;		
+		   	var posIdioma =  transform.position;
+			posIdioma.x = 100;
+			 transform.position = posIdioma;		
 			inicio.guiOpenInicio=true;
 			GameObject.Find("soundBoton").audio.Play();
-            var tempPosition1 = GameObject.Find("mascotaIdiomaEstudiar").transform.position;
-            tempPosition1.x = -100;
-            GameObject.Find("mascotaIdiomaEstudiar").transform.position = tempPosition1;
+            var posMascota = GameObject.Find("mascotaIdiomaEstudiar").transform.position;
+            posMascota.x = -100;
+            GameObject.Find("mascotaIdiomaEstudiar").transform.position = posMascota;
             
             GameObject.Find("fondo1").transform.position = new Vector2(0.0f, 2f);
-            var tempPosition2 = GameObject.Find("fondo2").transform.position;
-            tempPosition2.x = 100;
-            GameObject.Find("fondo2").transform.position = tempPosition2;
+            var posFondo2 = GameObject.Find("fondo2").transform.position;
+            posFondo2.x = 100;
+            GameObject.Find("fondo2").transform.position = posFondo2;
 			}	
 		}
 	}

@@ -75,9 +75,9 @@ public class inicio : MonoBehaviour
             GameObject.Find("soundBoton").audio.Play();
             
             GameObject.Find("fondo2").transform.position = new Vector2(0.0f, 2f);
-            var tempPosition = GameObject.Find("fondo1").transform.position;
-            tempPosition.x = 100;
-            GameObject.Find("fondo1").transform.position = tempPosition;
+            var posFondo1 = GameObject.Find("fondo1").transform.position;
+            posFondo1.x = 100;
+            GameObject.Find("fondo1").transform.position = posFondo1;
 
 			}
 				
@@ -90,9 +90,9 @@ public class inicio : MonoBehaviour
            
 
   			GameObject.Find("fondo2").transform.position = new Vector2(0.0f, 2f);
-  			var tempPosition = GameObject.Find("fondo1").transform.position;
-            tempPosition.x = 100;
-            GameObject.Find("fondo1").transform.position = tempPosition;
+  			var posFondo1 = GameObject.Find("fondo1").transform.position;
+            posFondo1.x = 100;
+            GameObject.Find("fondo1").transform.position = posFondo1;
 			}	
 			
 		}

@@ -9,9 +9,9 @@ public class mascotaIdiomaEstudiar : MonoBehaviour
 	public void Start () 
 	
 	{	
-	   	var tempPosition =  transform.position;
-		tempPosition.x = -100;
-		 transform.position = tempPosition;
+	   	var posMascota =  transform.position;
+		posMascota.x = -100;
+		 transform.position = posMascota;
 
 }
 	

@@ -72,15 +72,15 @@ public class mensajeFinal : MonoBehaviour
             
 						
 			GameObject.Find("fondo2").GetComponent<SpriteRenderer>().color = new Color(1f, 1f, 1f, 1f);
-			var tempPosition =  GameObject.Find("fondo2").transform.position;
-			tempPosition.x = 100;
-			 GameObject.Find("fondo2").transform.position = tempPosition;
+			var posFondo2 =  GameObject.Find("fondo2").transform.position;
+			posFondo2.x = 100;
+			 GameObject.Find("fondo2").transform.position = posFondo2;
 			
 			GameObject.Find("flecha").transform.position = new Vector2(0.0f, 4.5f);
 			GameObject.Find("langoMass").transform.position = new Vector2(0.0f, 0.0f);
-			var tempPosition5 =  GameObject.Find("barDedos").transform.position;
-			tempPosition5.y = -3.8f;
-			 GameObject.Find("barDedos").transform.position = tempPosition5;
+			var posBarDedos =  GameObject.Find("barDedos").transform.position;
+			posBarDedos.y = -3.8f;
+			 GameObject.Find("barDedos").transform.position = posBarDedos;
 			score.palabraTemp1 = string.Empty;
 			ultimaPalabra = true;
 			score.cntNW = 0;
@@ -107,29 +107,29 @@ public class mensajeFinal : MonoBehaviour
             GameObject.Find("soundBoton").audio.Play();
              
             GameObject.Find("fondo2").transform.position = new Vector2(0.0f, 2f);
-            var tempPosition =  GameObject.Find("fondo1").transform.position;
-			tempPosition.x = 100;
-			 GameObject.Find("fondo1").transform.position = tempPosition;
+            var posFondo1 =  GameObject.Find("fondo1").transform.position;
+			posFondo1.x = 100;
+			 GameObject.Find("fondo1").transform.position = posFondo1;
 						
 		
 			GameObject.Find("fondo2").GetComponent<SpriteRenderer>().color = new Color(1f, 1f, 1f, 1f);
 			GameObject.Find("flecha").animation.Stop();
-			var tempPosition1 =  GameObject.Find("flecha").transform.position;
-			tempPosition1.x = 100;
-			 GameObject.Find("flecha").transform.position = tempPosition1;
+			var posFlecha =  GameObject.Find("flecha").transform.position;
+			posFlecha.x = 100;
+			 GameObject.Find("flecha").transform.position = posFlecha;
 			
 			
 			GameObject.Find("soundFondo3").audio.Stop();
 			GameObject.Find("soundHs").audio.Stop();
 			GameObject.Find("soundFondo1").audio.Play();
 			
-			var tempPosition2 =  GameObject.Find("NW_Span").transform.localPosition;
-			tempPosition2.y = 1000;
-			 GameObject.Find("NW_Span").transform.localPosition = tempPosition2;
+			var posNW =  GameObject.Find("NW_Span").transform.localPosition;
+			posNW.y = 1000;
+			 GameObject.Find("NW_Span").transform.localPosition = posNW;
 			
-			var tempPosition3 =  GameObject.Find("DW_Span").transform.localPosition;
-			tempPosition3.y = 1000;
-			 GameObject.Find("DW_Span").transform.localPosition = tempPosition3;
+			var posDW =  GameObject.Find("DW_Span").transform.localPosition;
+			posDW.y = 1000;
+			 GameObject.Find("DW_Span").transform.localPosition = posDW;
 			 
 			 score.cntNW = 0;
 			score.cntDW = 0;	

@@ -540,9 +540,9 @@ if (timer<5.5f
 			GameObject.Find("palabraTraducir").GetComponent<TextMesh>().text=""+palabraTemp1;
 			
 		}else{
-		var posPalabraTraducir2= GameObject.Find("palabraTraducir").transform.position;
-		 posPalabraTraducir2.x=100;
-		GameObject.Find("palabraTraducir").transform.position=posPalabraTraducir2;
+		var posPalabraTraducir= GameObject.Find("palabraTraducir").transform.position;
+		 posPalabraTraducir.x=100;
+		GameObject.Find("palabraTraducir").transform.position=posPalabraTraducir;
 		
 		}
 		
@@ -635,9 +635,9 @@ if (timer<5.5f
 								GameObject.Find("soundBoton").audio.Play();
 								GameObject.Find("soundFondo2").audio.Pause();
 								GameObject.Find("soundPocoTiempo").audio.Pause();
-									var posBarDedos2= GameObject.Find("barDedos").transform.position;
-									 posBarDedos2.y=1000;
-									GameObject.Find("barDedos").transform.position=posBarDedos2;
+									var posBarDedos= GameObject.Find("barDedos").transform.position;
+									 posBarDedos.y=1000;
+									GameObject.Find("barDedos").transform.position=posBarDedos;
 				
 								
 								gamePaused=true;
@@ -702,9 +702,9 @@ if (timer<5.5f
 									fTimerDedos=false;
 									
 									
-									var posBarDedos2= GameObject.Find("barDedos").transform.position;
-									 posBarDedos2.y=1000;
-									GameObject.Find("barDedos").transform.position=posBarDedos2;
+									var posBarDedos= GameObject.Find("barDedos").transform.position;
+									 posBarDedos.y=1000;
+									GameObject.Find("barDedos").transform.position=posBarDedos;
 					
 								
 				
