@@ -45,16 +45,16 @@ public class bFrancesC : MonoBehaviour
 				GameObject.Find ("EsperantoP1").transform.localScale = new Vector2 (2.0f, 2.0f);
 				GameObject.Find ("EsperantoP1").GetComponent<SpriteRenderer> ().color = new Color (0.7f, 0.7f, 0.7f, 1.0f);
 
-				GameObject.Find ("HolandaP1").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
-				GameObject.Find ("UkP1").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
-				GameObject.Find ("GermanyP1").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
-				GameObject.Find ("ItalyP1").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
-				GameObject.Find ("JapanP1").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
-				GameObject.Find ("PortugalP1").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
-				GameObject.Find ("FranceP1").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 5;
-				GameObject.Find ("SpainP1").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
-				GameObject.Find ("NoruegaP1").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
-				GameObject.Find ("EsperantoP1").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
+				GameObject.Find ("HolandaP1").GetComponent<SpriteRenderer> ().sortingOrder = 0;
+				GameObject.Find ("UkP1").GetComponent<SpriteRenderer> ().sortingOrder = 0;
+				GameObject.Find ("GermanyP1").GetComponent<SpriteRenderer> ().sortingOrder = 0;
+				GameObject.Find ("ItalyP1").GetComponent<SpriteRenderer> ().sortingOrder = 0;
+				GameObject.Find ("JapanP1").GetComponent<SpriteRenderer> ().sortingOrder = 0;
+				GameObject.Find ("PortugalP1").GetComponent<SpriteRenderer> ().sortingOrder = 0;
+				GameObject.Find ("FranceP1").GetComponent<SpriteRenderer> ().sortingOrder = 5;
+				GameObject.Find ("SpainP1").GetComponent<SpriteRenderer> ().sortingOrder = 0;
+				GameObject.Find ("NoruegaP1").GetComponent<SpriteRenderer> ().sortingOrder = 0;
+				GameObject.Find ("EsperantoP1").GetComponent<SpriteRenderer> ().sortingOrder = 0;
 
 				GameObject.Find ("B1").GetComponent<SpriteRenderer> ().sprite = bandera;
 		}

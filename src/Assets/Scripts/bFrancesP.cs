@@ -45,16 +45,16 @@ public class bFrancesP : MonoBehaviour
 				GameObject.Find ("EsperantoP2").transform.localScale = new Vector2 (2.0f, 2.0f);
 				GameObject.Find ("EsperantoP2").GetComponent<SpriteRenderer> ().color = new Color (0.7f, 0.7f, 0.7f, 1.0f);
 
-				GameObject.Find ("HolandaP2").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
-				GameObject.Find ("UkP2").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
-				GameObject.Find ("GermanyP2").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
-				GameObject.Find ("ItalyP2").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
-				GameObject.Find ("JapanP2").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
-				GameObject.Find ("PortugalP2").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
-				GameObject.Find ("FranceP2").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 5;
-				GameObject.Find ("SpainP2").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
-				GameObject.Find ("NoruegaP2").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
-				GameObject.Find ("EsperantoP2").GetComponent (typeof(SpriteRenderer)).renderer.sortingOrder = 0;
+				GameObject.Find ("HolandaP2").GetComponent<SpriteRenderer> ().sortingOrder = 0;
+				GameObject.Find ("UkP2").GetComponent<SpriteRenderer> ().sortingOrder = 0;
+				GameObject.Find ("GermanyP2").GetComponent<SpriteRenderer> ().sortingOrder = 0;
+				GameObject.Find ("ItalyP2").GetComponent<SpriteRenderer> ().sortingOrder = 0;
+				GameObject.Find ("JapanP2").GetComponent<SpriteRenderer> ().sortingOrder = 0;
+				GameObject.Find ("PortugalP2").GetComponent<SpriteRenderer> ().sortingOrder = 0;
+				GameObject.Find ("FranceP2").GetComponent<SpriteRenderer> ().sortingOrder = 5;
+				GameObject.Find ("SpainP2").GetComponent<SpriteRenderer> ().sortingOrder = 0;
+				GameObject.Find ("NoruegaP2").GetComponent<SpriteRenderer> ().sortingOrder = 0;
+				GameObject.Find ("EsperantoP2").GetComponent<SpriteRenderer> ().sortingOrder = 0;
 
 				GameObject.Find ("B2").GetComponent<SpriteRenderer> ().sprite = bandera;
 				
