@@ -19,8 +19,8 @@ public class al_panelDer : MonoBehaviour
         GameObject.Find("soundCorrecta").audio.Play();
 
         GameObject.Find("panelDer").animation["panelDer"].speed = -1;
-        GameObject.Find("panelDer").animation["panelDer"].time = GameObject.Find("panelIzq")
-            .animation["panelIzq"]
+        GameObject.Find("panelDer").animation["panelDer"].time = GameObject.Find("panelDer")
+            .animation["panelDer"]
             .length;
         GameObject.Find("panelDer").animation.Play();
 

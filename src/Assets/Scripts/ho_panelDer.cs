@@ -14,7 +14,7 @@ public class ho_panelDer : MonoBehaviour {
 		GameObject.Find("current_FlagB").GetComponent<SpriteRenderer>().sprite = bandera;
 		GameObject.Find("soundCorrecta").audio.Play();
 		GameObject.Find("panelDer").animation["panelDer"].speed = -1;
-		GameObject.Find("panelDer").animation["panelDer"].time = GameObject.Find("panelIzq").animation["panelIzq"].length;
+		GameObject.Find("panelDer").animation["panelDer"].time = GameObject.Find("panelDer").animation["panelDer"].length;
 		GameObject.Find("panelDer").animation.Play();
 
 		iconRanking.fPanelOpenDer = false;

@@ -26,7 +26,7 @@ public class it_panelDer : MonoBehaviour
 	
 	GameObject.Find("panelDer").animation["panelDer"].speed = -1f;
 	
-	GameObject.Find("panelDer").animation["panelDer"].time = GameObject.Find("panelIzq").animation["panelIzq"].length;
+	GameObject.Find("panelDer").animation["panelDer"].time = GameObject.Find("panelDer").animation["panelDer"].length;
 			
 	GameObject.Find("panelDer").animation.Play();
 		

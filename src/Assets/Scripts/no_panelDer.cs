@@ -12,7 +12,7 @@ public class no_panelDer : MonoBehaviour {
 		GameObject.Find("soundCorrecta").audio.Play();
 		
 		GameObject.Find("panelDer").animation["panelDer"].speed = -1;
-		GameObject.Find("panelDer").animation["panelDer"].time = GameObject.Find("panelIzq").animation["panelIzq"].length;
+		GameObject.Find("panelDer").animation["panelDer"].time = GameObject.Find("panelDer").animation["panelDer"].length;
 		GameObject.Find("panelDer").animation.Play();
 		iconRanking.fPanelOpenDer = false;
 		GameObject.Find("HS_text").GetComponent<TextMesh>().text = PlayerPrefs.GetInt("hs_"+iconRanking.idiomaTemp).ToString();

@@ -11,7 +11,7 @@ public void OnMouseDown () {
 	GameObject.Find("current_FlagB").GetComponent<SpriteRenderer>().sprite = bandera;
 	GameObject.Find("soundCorrecta").audio.Play();
 	GameObject.Find("panelDer").animation["panelDer"].speed = -1.0f;
-	GameObject.Find("panelDer").animation["panelDer"].time = GameObject.Find("panelIzq").animation["panelIzq"].length;
+	GameObject.Find("panelDer").animation["panelDer"].time = GameObject.Find("panelDer").animation["panelDer"].length;
 	GameObject.Find("panelDer").animation.Play();
 	iconRanking.fPanelOpenDer = false;
     GameObject.Find("HS_text").GetComponent<TextMesh>().text = PlayerPrefs.GetInt("hs_" + iconRanking.idiomaTemp).ToString();

@@ -666,7 +666,7 @@ if (timer<5.5f
 						}
 						if (fPalabraNueva==true){
 						GameObject.Find("new").animation["newWord"].speed = -1.0f;
-		GameObject.Find("new").animation["newWord"].time = GameObject.Find("bonus").animation["newWord"].length;
+		GameObject.Find("new").animation["newWord"].time = GameObject.Find("new").animation["newWord"].length;
 		
 		GameObject.Find("new").animation.Play();
 		GameObject.Find("flecha").animation["flecha"].speed = -1.0f;
