@@ -85,8 +85,11 @@ static class Program
 					break;
 				case "press": Engine.Press(arg); Engine.Frame(); Engine.Frame(); break;
 				case "type": Engine.Type(arg); break;
-				case "wait": for (int i = 0; i < int.Parse(arg); i++) Engine.Frame(); break;
-				case "show": if (arg == "") Mostrar(); else MostrarObjeto(GameObject.Find(arg)); break;
+				case "wait": if (!int.TryParse(arg, out int n)) goto default; for (int i = 0; i < n; i++) Engine.Frame(); break;
+				case "show":
+					GameObject o = Engine.Objects.FirstOrDefault(x => x.name == arg);
+					if (arg == "") Mostrar(); else if (o == null) Console.WriteLine("no object " + arg); else MostrarObjeto(o);
+					break;
 				case "": break;
 				default: Console.WriteLine("commands: click NAME, press TEXT, type TEXT, wait N, show [NAME]"); break;
 			}

@@ -8,6 +8,7 @@ namespace Lango.Tests
 		public void Own_language_flag_puts_the_menus_in_that_language_and_opens_the_welcome_screen()
 		{
 			using Juego j = new Juego();
+			Assert.Contains("no object nosuch", j.Hacer("show nosuch", "wait", "wait x"));
 			string s = j.Hacer("click banderaFrances", "show");
 			Assert.Contains("sound soundLogo", s);
 			Assert.Contains("label: Bienvenue à Lango, la manière la plus ludique pour améliorer votre vocabulaire d'une langue.", s);
