@@ -87,8 +87,9 @@ static class Program
 				case "type": Engine.Type(arg); break;
 				case "wait": if (!int.TryParse(arg, out int n)) goto default; for (int i = 0; i < n; i++) Engine.Frame(); break;
 				case "show":
+					if (arg == "") { Mostrar(); break; }
 					GameObject o = Engine.Objects.FirstOrDefault(x => x.name == arg);
-					if (arg == "") Mostrar(); else if (o == null) Console.WriteLine("no object " + arg); else MostrarObjeto(o);
+					if (o == null) Console.WriteLine("no object " + arg); else MostrarObjeto(o);
 					break;
 				case "": break;
 				default: Console.WriteLine("commands: click NAME, press TEXT, type TEXT, wait N, show [NAME]"); break;
